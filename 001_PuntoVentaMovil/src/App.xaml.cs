@@ -1,7 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using PuntoVentaMovil.Servicios;
-using PuntoVentaMovil.Servicios.Pedido;
 using PuntoVentaMovil.Enumerados;
 using DevExpress.XamarinForms.CollectionView;
 

@@ -108,7 +108,7 @@ namespace PuntoVentaMovil
     public class MensajeAlternativaDto
     { 
         public string Mensaje { get; set; }
-        public TipoMensaje TipoDeMensaje { get; set; }
+        public Enumerados.TipoMensaje TipoDeMensaje { get; set; }
         public bool SolicitaRespuesta { get; set; }
         public MensajeAlternativaDto()
         {

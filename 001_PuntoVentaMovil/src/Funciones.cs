@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
-using PuntoVentaMovil.Servicios;
-using PuntoVentaMovil.Servicios.Pedido;
 
 namespace PuntoVentaMovil
 {
@@ -36,7 +34,7 @@ namespace PuntoVentaMovil
         /// <param name="Tamano"></param>
         /// <param name="Derecha"></param>
         /// <returns></returns>
-        public static string RellenaCadena(string Cadena, string Relleno, int Tamano, bool Derecha)
+        public static string RellenaCadena(string Cadena, string Relleno, int Tamano, bool Derecha = false)
         {
             // Stops once the length reaches or passes Tamano, so a multi-character Relleno can
             // overshoot. For example ("7", "ab", 4, false) gives "abab7". An empty Relleno never

@@ -5,9 +5,7 @@ using System;
 using System.Net;
 using System.Net.Http;
 using System.Collections.Generic;
-using PuntoVentaMovil.Pantallas;
 using Xamarin.Forms.Xaml;
-using PuntoVentaMovil.Clases;
 
 namespace PuntoVentaMovil
 {

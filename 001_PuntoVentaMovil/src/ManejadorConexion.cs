@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 
 
-using PuntoVentaMovil.Servicios;
 
 namespace PuntoVentaMovil
 {

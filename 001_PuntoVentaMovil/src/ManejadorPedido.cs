@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 
 using PuntoVentaMovil.Enumerados;
-using PuntoVentaMovil.Servicios.Pedido;
 
 namespace PuntoVentaMovil
 {

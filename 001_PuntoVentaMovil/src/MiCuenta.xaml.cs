@@ -1,5 +1,4 @@
 using DevExpress.XamarinForms.CollectionView;
-using PuntoVentaMovil.Datos;
 using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;

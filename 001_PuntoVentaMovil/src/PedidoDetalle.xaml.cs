@@ -1,5 +1,4 @@
 using System;
-using PuntoVentaMovil.Registros;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;

@@ -87,7 +87,7 @@ namespace PuntoVentaMovil
         private void InicializarPedidoConectado()
         {
             var Respuesta = App.CnxPedido.PedidoInicializaPedido(BaseDatos, NoCliente, NumeroCliente, Enumerados.Paises.Mexico, ClaveSucursal, VersionApp);
-            if (Respuesta.EstatusProceso != DtoRespuesta.Estatus.Normal)
+            if (Respuesta.EstatusProceso != Enumerados.EstatusProceso.Correcto)
             {
                 //Registrar error en log
                 App.CnxManager.LogSistemaInsert(BaseDatos, "Inicializar Pedido", "Error al inicializar Pedido:" + Respuesta.MensajeProceso + ", Cliente " + NoCliente + ", Sucursal " + Sucursal, "Error", VersionApp);
@@ -231,7 +231,7 @@ namespace PuntoVentaMovil
             // If promotions fail to load, the save still goes ahead. The raffle logic is answered
             // with an empty choice list, and any exception there is swallowed so it cannot block
             // saving.
-            if (Respuesta.EstatusProceso != DtoRespuesta.Estatus.Normal)
+            if (Respuesta.EstatusProceso != Enumerados.EstatusProceso.Correcto)
             {
                 try
                 {
@@ -286,7 +286,7 @@ namespace PuntoVentaMovil
             var RespuestaApartados = App.CnxPedido.ListaProductoPedido(BaseDatos, NoCliente, Sesion, ClaveSucursal, VersionApp);
             // A failure to list the session's reservations is only logged. The excess cancellation
             // is skipped and the save continues.
-            if (RespuestaApartados.EstatusProceso != DtoRespuesta.Estatus.Normal)
+            if (RespuestaApartados.EstatusProceso != Enumerados.EstatusProceso.Correcto)
             {
                 App.CnxManager.LogSistemaInsert(BaseDatos, "Consultar Producto en Pedido", "Error al obtener el listado de productos actuales en sesión " + Sesion.ToString() + ": " + RespuestaApartados.MensajeProceso, "Error", VersionApp);
             }
@@ -301,7 +301,7 @@ namespace PuntoVentaMovil
                     {
                         //Cancelar un producto de catálogo reservado
                         var RespuestaProcesoUno = App.CnxPedido.PedidoCancelarAlternativaUno(BaseDatos, NoCliente, Sesion, ClaveSucursal, p.ClaveProducto, p.ClaveTalla, p.Code, p.ClavePromocion, VersionApp);
-                        if (RespuestaProcesoUno.EstatusProceso != DtoRespuesta.Estatus.Normal)
+                        if (RespuestaProcesoUno.EstatusProceso != Enumerados.EstatusProceso.Correcto)
                             App.CnxManager.LogSistemaInsert(BaseDatos, "Cancelar Pedido Excedente", "Error al cancelar producto excedente [C:" + p.Code + "-T:" + p.Talla + "/Cp:" + p.ClaveProducto + "-Ct:" + p.ClaveTalla + "], Sesión " + Sesion.ToString() + ": " + RespuestaProcesoUno.MensajeProceso, "Error", VersionApp);
                     }
 
@@ -309,7 +309,7 @@ namespace PuntoVentaMovil
                     {
                         //Cancelar un producto de catálogo por búsqueda
                         var RespuestaProcesoBusqueda = App.CnxPedido.PedidoCancelarBusqueda(BaseDatos, NoCliente, Sesion, ClaveSucursal, p.ClaveProducto, p.ClaveTalla, p.Code, p.ClavePromocion, VersionApp);
-                        if (RespuestaProcesoBusqueda.EstatusProceso != DtoRespuesta.Estatus.Normal)
+                        if (RespuestaProcesoBusqueda.EstatusProceso != Enumerados.EstatusProceso.Correcto)
                             App.CnxManager.LogSistemaInsert(BaseDatos, "Cancelar Pedido Excedente (Búsqueda)", "Error al cancelar producto excedente (Búsqueda) [C:" + p.Code + "-T:" + p.Talla + "/Cp:" + p.ClaveProducto + "-Ct:" + p.ClaveTalla + "], Sesión " + Sesion.ToString() + ": " + RespuestaProcesoBusqueda.MensajeProceso, "Error", VersionApp);
                     }
                 }
@@ -319,7 +319,7 @@ namespace PuntoVentaMovil
             var RespuestaPedido = App.CnxPedido.PedidoGuardarPedido(BaseDatos, NoCliente, Sesion, ClaveSucursal, VersionApp);
             // Returning -1 makes the caller skip the total update, recalculation, email and
             // navigation.
-            if (RespuestaPedido.EstatusProceso != DtoRespuesta.Estatus.Normal)
+            if (RespuestaPedido.EstatusProceso != Enumerados.EstatusProceso.Correcto)
             {
                 //Registrar log de insert incorrecto
                 App.CnxManager.LogSistemaInsert(BaseDatos, "Generar Pedido", "Error al guardar el pedido, Sesión " + Sesion.ToString() + ": " + RespuestaPedido.MensajeProceso, "Error", VersionApp);
@@ -448,7 +448,7 @@ namespace PuntoVentaMovil
                         // Exceptions from the online cancel are swallowed so the page always
                         // closes once the user confirmed.
                         var Respuesta = App.CnxPedido.PedidoCancelarPedido(BaseDatos, NoCliente, Sesion, ClaveSucursal, VersionApp);
-                        if (Respuesta.EstatusProceso != DtoRespuesta.Estatus.Normal)
+                        if (Respuesta.EstatusProceso != Enumerados.EstatusProceso.Correcto)
                             //Registrar error en log
                             App.CnxManager.LogSistemaInsert(BaseDatos, "Cancelar Pedido", "Error al cancelar pedido, sesión \"" + Sesion.ToString() + "\": " + Respuesta.MensajeProceso, "Error", VersionApp);
                         else
@@ -490,7 +490,7 @@ namespace PuntoVentaMovil
                 {
                     //Cancelar producto en pedido
                     var Respuesta = App.CnxPedido.PedidoCancelarAlternativaUno(BaseDatos, NoCliente, Sesion, ClaveSucursal, prod.ClaveProducto, prod.ClaveTalla, prod.Code, prod.ClavePromocion, VersionApp);
-                    if (Respuesta.EstatusProceso != DtoRespuesta.Estatus.Normal)
+                    if (Respuesta.EstatusProceso != Enumerados.EstatusProceso.Correcto)
                     {
                         //Registrar error en log
                         App.CnxManager.LogSistemaInsert(BaseDatos, "Eliminar Producto", "Error al eliminar producto: [C:" + prod.Code + "/N:" + prod.Nombre + "/T:" + prod.Talla + "/C:" + prod.Cantidad.ToString() + "], Sesión: " + Sesion.ToString() + ", Error: " + Respuesta.MensajeProceso, "Error", VersionApp);

@@ -1,13 +1,9 @@
 using DevExpress.XamarinForms.CollectionView;
-using PuntoVentaMovil.Servicios;
-using PuntoVentaMovil.Servicios.Models;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
-using PuntoVentaMovil.Pantallas.Modales;
-using PuntoVentaMovil.Pedidos;
 using System.ComponentModel;
 using System.Net;
 

@@ -4,7 +4,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Xamarin.Essentials;
 
-using PuntoVentaMovil.ModelosCompartidos;
 using DevExpress.XamarinForms.CollectionView;
 using System.ComponentModel;
 

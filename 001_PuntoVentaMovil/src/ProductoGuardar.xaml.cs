@@ -311,7 +311,7 @@ namespace PuntoVentaMovil
             {
                 bool Confirmar = await DisplayAlert("Guardar Pedido", Mensajes[0].Mensaje, "Aceptar", "Cancelar");
 
-                if (Mensajes[0].TipoDeMensaje == TipoMensaje.ConfirmarReservado)
+                if (Mensajes[0].TipoDeMensaje == Enumerados.TipoMensaje.ConfirmarReservado)
                 {//Mensaje de confirmacion si el producto esta apartado
                     if (Confirmar)
                     {//Tiene respuesta afirmativa
@@ -334,7 +334,7 @@ namespace PuntoVentaMovil
                         //Rechazamos el producto Reservado
                         DtoRespuesta Rechazar = App.CnxPedido.PedidoRechazarReservado(BaseDatos, NoCliente, Sesion, ClaveSucursal, ClaveProducto, ClaveTalla, ProductoBas.Code, 0, Cantidad, VersionApp);
 
-                        if (Rechazar.EstatusProceso != EstatusProceso.Exitoso)
+                        if (Rechazar.EstatusProceso != EstatusProceso.Correcto)
                         {   //Error
                             App.CnxManager.LogSistemaInsert(BaseDatos, $"Reservar Producto [Botón No]", $"Error al rechazar reservado de producto [({ProductoBas.Code}/{Talla})-({ClaveProducto}/{IDProducto})]: {Rechazar.MensajeProceso}, Sesión: {Sesion}", "Error", VersionApp);
                         }
@@ -402,7 +402,7 @@ namespace PuntoVentaMovil
                 ReservarRespuestaDto Res = App.CnxPedido.PedidoReservarUno(BaseDatos, NoCliente, Sesion, ClaveSucursal, ClaveProducto, ProductoBas.Code, ClaveTalla, Talla, CantidadPedir, VersionApp);
 
                 //Validamos que no tengamos error en la consulta
-                if (Res.EstatusProceso != EstatusProceso.Exitoso)
+                if (Res.EstatusProceso != EstatusProceso.Correcto)
                 {
                     //Registro Log
                     App.CnxManager.LogSistemaInsert(BaseDatos, $"Reservar Producto", $"Error al reservar { CantidadPedir } unidades de producto[({ProductoBas.Code} / {Talla}) - ({ClaveProducto} / {ClaveTalla})]: {Res.MensajeProceso}, Sesión: {Sesion}", "Información", VersionApp);
@@ -416,7 +416,7 @@ namespace PuntoVentaMovil
 
                     //Validamos si el producto no permite devoluciones
                     if (ProductoBas.Clasificacion == 3 && !PermiteDevolucionSMP && Res.Productos[0].CantidadReservada > 0)
-                        Res.Productos[0].MensajesAlternativa.Insert(0, NuevoMensaje(false, TipoMensaje.Informativo, "La alternativa seleccionada está clasificada como liquidación. No se permitirán devoluciones de esta alternativa."));
+                        Res.Productos[0].MensajesAlternativa.Insert(0, NuevoMensaje(false, Enumerados.TipoMensaje.Informativo, "La alternativa seleccionada está clasificada como liquidación. No se permitirán devoluciones de esta alternativa."));
 
                     //Validamos si la respuesta tiene productos similares o tallas disponibles
                     if (Res.Productos[0].Similares.Count() > 0 || Res.Productos[0].TallasConExistencia.Count() > 0)
@@ -427,7 +427,7 @@ namespace PuntoVentaMovil
 
                         // This checks the status of the earlier reservation response, not the
                         // result of the decline call, which is discarded.
-                        if (Res.EstatusProceso != EstatusProceso.Exitoso)
+                        if (Res.EstatusProceso != EstatusProceso.Correcto)
                         {   //Registro Log
                             App.CnxManager.LogSistemaInsert(BaseDatos, $"Rechazar Todos los Productos [Similar]", $"Error al Rechazar todos los productos [Similar]: [C:{ProductoBas.Code}/N:{ProductoBas.Nombre}/T:{Talla}/C:{Cantidad}], Sesión: {Sesion}, Error: {Res.MensajeProceso}", "Error", VersionApp);
                         }
@@ -440,14 +440,14 @@ namespace PuntoVentaMovil
                     //Validamos si no se reservó nada y no quedaron mensajes que desplegar
                     if (Res.Productos[0].CantidadReservada == 0 && Res.Productos[0].MensajesAlternativa.Count() == 0)
                     {   //Mensaje de Producto Agotado
-                        Res.Productos[0].MensajesAlternativa.Insert(0, NuevoMensaje(false, TipoMensaje.Informativo, "La alternativa seleccionada se encuentra agotada actualmente."));
+                        Res.Productos[0].MensajesAlternativa.Insert(0, NuevoMensaje(false, Enumerados.TipoMensaje.Informativo, "La alternativa seleccionada se encuentra agotada actualmente."));
                     }
 
                     // When the supplier offers a search, it is cancelled right away. The search
                     // message itself stays in the list and is still shown.
-                    if (Res.Productos[0].MensajesAlternativa.Cast<MensajeAlternativaDto>().Where(msj => msj.TipoDeMensaje == TipoMensaje.Busqueda).Count() > 0)
+                    if (Res.Productos[0].MensajesAlternativa.Cast<MensajeAlternativaDto>().Where(msj => msj.TipoDeMensaje == Enumerados.TipoMensaje.Busqueda).Count() > 0)
                     {
-                        if (App.CnxPedido.PedidoCancelarBusqueda(BaseDatos, NoCliente, Sesion, ClaveSucursal, ClaveProducto, ClaveTalla, ProductoBas.Code, 0, VersionApp).EstatusProceso != EstatusProceso.Exitoso)
+                        if (App.CnxPedido.PedidoCancelarBusqueda(BaseDatos, NoCliente, Sesion, ClaveSucursal, ClaveProducto, ClaveTalla, ProductoBas.Code, 0, VersionApp).EstatusProceso != EstatusProceso.Correcto)
                         {
                             //Registro Log
                             App.CnxManager.LogSistemaInsert(BaseDatos, $"Reservar Producto", $"Error al cancelar busqueda de producto [({ProductoBas.Code}/{Talla})-({ClaveProducto}/{IDProducto})], Sesión: {Sesion}", "Error", VersionApp);
@@ -484,7 +484,7 @@ namespace PuntoVentaMovil
             }
         }
 
-        private MensajeAlternativaDto NuevoMensaje(bool SolicitaRespuesta, TipoMensaje TipoMensaje, string Mensaje)
+        private MensajeAlternativaDto NuevoMensaje(bool SolicitaRespuesta, Enumerados.TipoMensaje TipoMensaje, string Mensaje)
         {
             return new MensajeAlternativaDto()
             {

@@ -6,6 +6,8 @@ using System.Net;
 using Xamarin.Forms;
 using Android.OS;
 
+[assembly: Dependency(typeof(AndroidDownloader))]
+
 namespace PuntoVentaMovil.Droid
 {
     /// <summary>

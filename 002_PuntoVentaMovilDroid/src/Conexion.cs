@@ -80,7 +80,7 @@ namespace PuntoVentaMovil.Droid
             return CnxCxt.InventarioSelect(NumeroSucursal, PIDProducto, PIDSucursal, Version).ToList()
                 .Select(x => new Inventario(x.IDInventario, x.IDProducto, x.IDSucursal, x.Cantidad, x.Minimo, x.ImagenBien, x.TextoBien, x.Producto, x.Empresa, x.Clave, x.Sucursal, x.Unidad,
                 x.MarcaProducto, x.TipoProducto, x.Foto, x.Color, x.Talla, x.Code, x.TClasificacion, x.Descuento, (decimal)x.Precio, (decimal)x.Costo, (decimal)x.CostoSIVA, (decimal)x.CostoIVA, (decimal)x.CostoTotalSIVA,
-                (decimal)x.CostoTotalIVA, (decimal)x.CostoTotal, (decimal)x.PrecioSIVA, (decimal)x.PrecioIVA, (decimal)x.PrecioTotalSIVA, (decimal)x.PrecioTotalIVA, (decimal)x.PrecioTotal, (decimal)x.TotalTotal, (decimal)x.IVA, (decimal)x.Total,
+                (decimal)x.CostoTotalIVA, (decimal)x.CostoTotal, (decimal)x.PrecioSIVA, (decimal)x.PrecioIVA, (decimal)x.PrecioTotalSIVA, (decimal)x.PrecioTotalIVA, (decimal)x.PrecioTotal, (decimal)x.TotalTotal, (decimal)x.IVA, x.Total,
                 x.Apartado, x.ClaveSAT, x.DescripcionSAT, x.Categoria)).ToList();
         }
 

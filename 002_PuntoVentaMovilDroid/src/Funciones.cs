@@ -11,7 +11,7 @@ namespace PuntoVentaMovil.Droid
     {        
         /// <summary>
         /// Only ErrorInterno and Correcto are matched directly; every other service status becomes
-        /// ErrorDeProceso.
+        /// Invalido.
         /// </summary>
         public static Enumerados.EstatusProceso ConvertirEnumeradoEstatusProceso(PedidoService.EstatusProceso Estatus)
         {
@@ -24,13 +24,13 @@ namespace PuntoVentaMovil.Droid
                 // This default means a status added to the service later is still treated as a
                 // processing error.
                 default:
-                    return Enumerados.EstatusProceso.ErrorDeProceso;
+                    return Enumerados.EstatusProceso.Invalido;
             }
         }
 
         /// <summary>
-        /// ConfirmarReservado becomes the app's Confirmar; Busqueda stays as it is, and every other
-        /// type is shown as Informacion.
+        /// ConfirmarReservado and Busqueda stay as they are, and every other type is shown as
+        /// Informativo.
         /// </summary>
         public static Enumerados.TipoMensaje ConvertirEnumeradoTipoMensaje(PedidoService.TipoMensaje Tipo)
         {
@@ -39,9 +39,9 @@ namespace PuntoVentaMovil.Droid
                 case PedidoService.TipoMensaje.Busqueda:
                     return Enumerados.TipoMensaje.Busqueda;
                 case PedidoService.TipoMensaje.ConfirmarReservado:
-                    return Enumerados.TipoMensaje.Confirmar;
+                    return Enumerados.TipoMensaje.ConfirmarReservado;
                 default:
-                    return Enumerados.TipoMensaje.Informacion;
+                    return Enumerados.TipoMensaje.Informativo;
             }
         }
 
@@ -169,7 +169,7 @@ namespace PuntoVentaMovil.Droid
 
         /// <summary>
         /// The status in each entry goes through ConvertirEnumeradoEstatusProceso, so any status it
-        /// does not recognise becomes ErrorDeProceso.
+        /// does not recognise becomes Invalido.
         /// </summary>
         public static List<AlternativaInformacionDto> ConvertirAlternativaInformacion(PedidoService.AlternativaInformacionDto[] Productos)
         {
@@ -275,7 +275,7 @@ namespace PuntoVentaMovil.Droid
 
         /// <summary>
         /// Message types go through ConvertirEnumeradoTipoMensaje, so types it does not recognise
-        /// show up as Informacion.
+        /// show up as Informativo.
         /// </summary>
         private static List<MensajeAlternativaDto> ConvertirMensajeAlternativa(PedidoService.MensajeAlternativaDto[] Productos)
         {

@@ -1137,6 +1137,804 @@ namespace PuntoVentaMovil.Droid.PedidoService {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://PedidosZalvazo.org/")]
+    public enum EstatusProceso {
+        
+        /// <remarks/>
+        Correcto,
+        
+        /// <remarks/>
+        Invalido,
+        
+        /// <remarks/>
+        ErrorInterno,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://PedidosZalvazo.org/")]
+    public enum TipoMensaje {
+        
+        /// <remarks/>
+        Informativo,
+        
+        /// <remarks/>
+        ConfirmarReservado,
+        
+        /// <remarks/>
+        Busqueda,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://PedidosZalvazo.org/")]
+    public enum Paises {
+        
+        /// <remarks/>
+        Mexico,
+        
+        /// <remarks/>
+        Guatemala,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://PedidosZalvazo.org/")]
+    public enum EnumEstatusAlternativa {
+        
+        /// <remarks/>
+        Reservado,
+        
+        /// <remarks/>
+        EnBusqueda,
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://PedidosZalvazo.org/")]
+    public class GuardarPedidoRespuestaDto : DtoRespuesta {
+        
+        private FolioPedidoDto[] foliosPedidoField;
+        
+        private int totalUnidadesReservadasField;
+        
+        /// <remarks/>
+        public FolioPedidoDto[] FoliosPedido {
+            get {
+                return this.foliosPedidoField;
+            }
+            set {
+                this.foliosPedidoField = value;
+            }
+        }
+
+        /// <remarks/>
+        public int TotalUnidadesReservadas {
+            get {
+                return this.totalUnidadesReservadasField;
+            }
+            set {
+                this.totalUnidadesReservadasField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://PedidosZalvazo.org/")]
+    public class RespuestaListaPedidoDto : DtoRespuesta {
+        
+        private ListaPedidoDto[] productosReservadosField;
+        
+        /// <remarks/>
+        public ListaPedidoDto[] ProductosReservados {
+            get {
+                return this.productosReservadosField;
+            }
+            set {
+                this.productosReservadosField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://PedidosZalvazo.org/")]
+    public class CargarPromocionesRespuestaDto : DtoRespuesta {
+        
+        private PromocionesDto[] promocionesField;
+        
+        /// <remarks/>
+        public PromocionesDto[] Promociones {
+            get {
+                return this.promocionesField;
+            }
+            set {
+                this.promocionesField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://PedidosZalvazo.org/")]
+    public class ConsultarTallasRespuestaDto : DtoRespuesta {
+        
+        private CorridaDeTallasDto[] tallasField;
+        
+        /// <remarks/>
+        public CorridaDeTallasDto[] Tallas {
+            get {
+                return this.tallasField;
+            }
+            set {
+                this.tallasField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://PedidosZalvazo.org/")]
+    public class CorridaDeTallasDto {
+        
+        private int claveTallaField;
+        
+        private string descripcionTallaField;
+        
+        /// <remarks/>
+        public int ClaveTalla {
+            get {
+                return this.claveTallaField;
+            }
+            set {
+                this.claveTallaField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string DescripcionTalla {
+            get {
+                return this.descripcionTallaField;
+            }
+            set {
+                this.descripcionTallaField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://PedidosZalvazo.org/")]
+    public class PromocionesDto {
+        
+        private OpcionesPromocionDto[] opcionesField;
+        
+        private int cantidadMaximaField;
+        
+        private bool precioUnicoField;
+        
+        /// <remarks/>
+        public OpcionesPromocionDto[] Opciones {
+            get {
+                return this.opcionesField;
+            }
+            set {
+                this.opcionesField = value;
+            }
+        }
+
+        /// <remarks/>
+        public int CantidadMaxima {
+            get {
+                return this.cantidadMaximaField;
+            }
+            set {
+                this.cantidadMaximaField = value;
+            }
+        }
+
+        /// <remarks/>
+        public bool PrecioUnico {
+            get {
+                return this.precioUnicoField;
+            }
+            set {
+                this.precioUnicoField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://PedidosZalvazo.org/")]
+    public class AlternativaCancelarDto {
+        
+        private string claveProductoField;
+        
+        private string codeField;
+        
+        private int claveTallaField;
+        
+        private int clavePromocionField;
+        
+        /// <remarks/>
+        public string ClaveProducto {
+            get {
+                return this.claveProductoField;
+            }
+            set {
+                this.claveProductoField = value;
+            }
+        }
+
+        /// <remarks/>
+        public string Code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+            }
+        }
+
+        /// <remarks/>
+        public int ClaveTalla {
+            get {
+                return this.claveTallaField;
+            }
+            set {
+                this.claveTallaField = value;
+            }
+        }
+
+        /// <remarks/>
+        public int ClavePromocion {
+            get {
+                return this.clavePromocionField;
+            }
+            set {
+                this.clavePromocionField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.9032.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://PedidosZalvazo.org/")]
+    public class OpcionesElegidasDto {
+        
+        private int idOpcionPromocionField;
+        
+        private int cantidadPromocionesField;
+        
+        /// <remarks/>
+        public int IdOpcionPromocion {
+            get {
+                return this.idOpcionPromocionField;
+            }
+            set {
+                this.idOpcionPromocionField = value;
+            }
+        }
+
+        /// <remarks/>
+        public int CantidadPromociones {
+            get {
+                return this.cantidadPromocionesField;
+            }
+            set {
+                this.cantidadPromocionesField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void SeguridadObtenerTokenSeguridadCompletedEventHandler(object sender, SeguridadObtenerTokenSeguridadCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class SeguridadObtenerTokenSeguridadCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal SeguridadObtenerTokenSeguridadCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoInicializaPedidoCompletedEventHandler(object sender, PedidoInicializaPedidoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoConsultarAlternativaCompletedEventHandler(object sender, PedidoConsultarAlternativaCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoConsultarAlternativaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoConsultarAlternativaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ConsultarAlternativaRespuestaDto Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ConsultarAlternativaRespuestaDto)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoConsultarTallasCompletedEventHandler(object sender, PedidoConsultarTallasCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoConsultarTallasCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoConsultarTallasCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ConsultarTallasRespuestaDto Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ConsultarTallasRespuestaDto)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoConsultarAlternativasEnProcesoCompletedEventHandler(object sender, PedidoConsultarAlternativasEnProcesoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoConsultarAlternativasEnProcesoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoConsultarAlternativasEnProcesoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ConsultarAlternativasProcesoRespuestaDto Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ConsultarAlternativasProcesoRespuestaDto)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoReservarUnoCompletedEventHandler(object sender, PedidoReservarUnoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoReservarUnoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoReservarUnoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReservarRespuestaDto Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReservarRespuestaDto)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoReservarVarCompletedEventHandler(object sender, PedidoReservarVarCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoReservarVarCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoReservarVarCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public ReservarRespuestaDto Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((ReservarRespuestaDto)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoRechazarReservadoCompletedEventHandler(object sender, PedidoRechazarReservadoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoRechazarReservadoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoRechazarReservadoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DtoRespuesta Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DtoRespuesta)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoRespuestaAlternativaSugeridaUnoCompletedEventHandler(object sender, PedidoRespuestaAlternativaSugeridaUnoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoRespuestaAlternativaSugeridaUnoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoRespuestaAlternativaSugeridaUnoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DtoRespuesta Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DtoRespuesta)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoRespuestaAlternativaSugeridaVarCompletedEventHandler(object sender, PedidoRespuestaAlternativaSugeridaVarCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoRespuestaAlternativaSugeridaVarCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoRespuestaAlternativaSugeridaVarCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DtoRespuesta Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DtoRespuesta)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoCancelarBusquedaCompletedEventHandler(object sender, PedidoCancelarBusquedaCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoCancelarBusquedaCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoCancelarBusquedaCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DtoRespuesta Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DtoRespuesta)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoCancelarAlternativaUnoCompletedEventHandler(object sender, PedidoCancelarAlternativaUnoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoCancelarAlternativaUnoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoCancelarAlternativaUnoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DtoRespuesta Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DtoRespuesta)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoCancelarAlternativaVarCompletedEventHandler(object sender, PedidoCancelarAlternativaVarCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoCancelarAlternativaVarCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoCancelarAlternativaVarCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DtoRespuesta Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DtoRespuesta)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoCargarPromocionesPedidosCompletedEventHandler(object sender, PedidoCargarPromocionesPedidosCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoCargarPromocionesPedidosCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoCargarPromocionesPedidosCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public CargarPromocionesRespuestaDto Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((CargarPromocionesRespuestaDto)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoRespuestaPromocionesUnoCompletedEventHandler(object sender, PedidoRespuestaPromocionesUnoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoRespuestaPromocionesUnoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoRespuestaPromocionesUnoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DtoRespuesta Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DtoRespuesta)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoRespuestaPromocionesVarCompletedEventHandler(object sender, PedidoRespuestaPromocionesVarCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoRespuestaPromocionesVarCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoRespuestaPromocionesVarCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DtoRespuesta Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DtoRespuesta)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoGuardarPedidoCompletedEventHandler(object sender, PedidoGuardarPedidoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoGuardarPedidoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoGuardarPedidoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public GuardarPedidoRespuestaDto Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((GuardarPedidoRespuestaDto)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void PedidoCancelarPedidoCompletedEventHandler(object sender, PedidoCancelarPedidoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class PedidoCancelarPedidoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal PedidoCancelarPedidoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public DtoRespuesta Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((DtoRespuesta)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void ListaProductoPedidoCompletedEventHandler(object sender, ListaProductoPedidoCompletedEventArgs e);
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class ListaProductoPedidoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal ListaProductoPedidoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public RespuestaListaPedidoDto Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((RespuestaListaPedidoDto)(this.results[0]));
+            }
+        }
+    }
+
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.8.9032.0")]
+    public delegate void SeguridadEscribirEnLogCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
 }
 
 #pragma warning restore 1591
