@@ -65,6 +65,7 @@ public static class Dispositivo
     /// </summary>
     public static void Iniciar(string ensamblado)
     {
+        CultureInfo.DefaultThreadCurrentCulture = CultureInfo.CurrentCulture = new CultureInfo("es-MX");
         rutaEnsamblado = Path.GetFullPath(ensamblado);
         Manifiesto = XElement.Load(Path.Combine(Path.GetDirectoryName(rutaEnsamblado), "Properties", "AndroidManifest.xml"));
         var tipo = Assembly.LoadFrom(rutaEnsamblado).GetTypes()

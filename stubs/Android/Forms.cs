@@ -85,7 +85,7 @@ namespace Xamarin.Forms
 
             public IIsolatedStorageFile GetUserStoreForApplication()
             {
-                throw new NotSupportedException();
+                return new AlmacenAplicacion();
             }
 
             public void OpenUriAction(Uri uri)
@@ -105,6 +105,48 @@ namespace Xamarin.Forms
                     if (!callback())
                         timer.Dispose();
                 }), null, interval, interval);
+            }
+        }
+
+        /// <summary>
+        /// Almacenamiento privado de la aplicación, bajo la carpeta del dispositivo.
+        /// </summary>
+        class AlmacenAplicacion : IIsolatedStorageFile
+        {
+            static string Ruta(string path)
+            {
+                return Path.Combine(Dispositivo.Carpeta, "app", path);
+            }
+
+            public Task CreateDirectoryAsync(string path)
+            {
+                Directory.CreateDirectory(Ruta(path));
+                return Task.CompletedTask;
+            }
+
+            public Task<bool> GetDirectoryExistsAsync(string path)
+            {
+                return Task.FromResult(Directory.Exists(Ruta(path)));
+            }
+
+            public Task<bool> GetFileExistsAsync(string path)
+            {
+                return Task.FromResult(File.Exists(Ruta(path)));
+            }
+
+            public Task<DateTimeOffset> GetLastWriteTimeAsync(string path)
+            {
+                return Task.FromResult(new DateTimeOffset(File.GetLastWriteTime(Ruta(path))));
+            }
+
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access)
+            {
+                return OpenFileAsync(path, mode, access, FileShare.Read);
+            }
+
+            public Task<Stream> OpenFileAsync(string path, FileMode mode, FileAccess access, FileShare share)
+            {
+                return Task.FromResult<Stream>(new FileStream(Ruta(path), mode, access, share));
             }
         }
 

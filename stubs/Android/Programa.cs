@@ -19,7 +19,15 @@ static class Programa
         {
             for (; vistos < Dispositivo.Bitacora.Count; vistos++)
                 Console.WriteLine(">> " + Dispositivo.Bitacora[vistos]);
-            var nueva = Dispositivo.Pantalla();
+            string nueva;
+            try
+            {
+                nueva = Dispositivo.Pantalla();
+            }
+            catch (Exception ex)
+            {
+                nueva = "!! " + ex + "\n";
+            }
             if (nueva != pantalla)
                 Console.Write(nueva);
             pantalla = nueva;
