@@ -156,8 +156,18 @@ public static class Dispositivo
     static bool CambiarPaginaVisible()
     {
         foreach (var p in Paginas(Aplicacion?.MainPage))
+        {
+            if (p is NavigationPage && navegaciones.Add((NavigationPage)p))
+            {
+                // Como en el teléfono, cada cambio de la pila termina después, en el hilo de la interfaz.
+                var controlador = (INavigationPageController)p;
+                controlador.PushRequested += Animar;
+                controlador.PopRequested += Animar;
+                controlador.PopToRootRequested += Animar;
+            }
             if (!p.IsPlatformEnabled)
                 p.IsPlatformEnabled = true;
+        }
         var actual = PaginaActual;
         if (actual == paginaVisible)
             return false;
@@ -168,6 +178,15 @@ public static class Dispositivo
         if (actual != null)
             Proteger(actual.SendAppearing);
         return true;
+    }
+
+    static readonly HashSet<NavigationPage> navegaciones = new HashSet<NavigationPage>();
+
+    static void Animar(object sender, NavigationRequestedEventArgs e)
+    {
+        var fin = new System.Threading.Tasks.TaskCompletionSource<bool>();
+        Publicar(() => fin.SetResult(true));
+        e.Task = fin.Task;
     }
 
     static IEnumerable<Page> Paginas(Page pagina)

@@ -64,9 +64,13 @@ namespace DevExpress.XamarinForms.CollectionView
     /// <summary>
     /// Elemento de lista con acciones al deslizarlo.
     /// </summary>
-    public class SwipeContainer : View
+    public class SwipeContainer : ContentView
     {
-        public View ItemView { get; set; }
+        public View ItemView
+        {
+            get { return Content; }
+            set { Content = value; }
+        }
 
         public IList<SwipeItem> EndSwipeItems { get; } = new List<SwipeItem>();
     }
