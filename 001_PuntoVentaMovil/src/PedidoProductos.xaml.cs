@@ -370,7 +370,7 @@ namespace PuntoVentaMovil
                     }
                     else if (ProductosExcedentes[1] != "0")
                     {
-                        App.CnxManager.LogSistemaInsert(BaseDatos, "Generar Pedido", "Alternativas Excedentes registradas en folio: " + Funciones.RellenaCadena(IDPedido.ToString(), "0", 10) + ", Alternativas: " + ProductosExcedentes + ", Sesión " + Sesion.ToString(), "Información", VersionApp);
+                        App.CnxManager.LogSistemaInsert(BaseDatos, "Generar Pedido", "Alternativas Excedentes registradas en folio: " + Funciones.RellenaCadena(IDPedido.ToString(), "0", 10) + ", Alternativas: " + ProductosExcedentes[0] + ", Sesión " + Sesion.ToString(), "Información", VersionApp);
                     }
                 }
                 catch (Exception ex)
