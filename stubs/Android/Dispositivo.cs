@@ -277,9 +277,7 @@ public static class Dispositivo
                     var lista = Buscar<DXCollectionView>(Primero(ref resto));
                     var numero = Primero(ref resto);
                     var elemento = Elementos(lista)[int.Parse(numero) - 1];
-                    var fila = (View)lista.ItemTemplate.CreateContent();
-                    fila.BindingContext = elemento;
-                    var accion = Todos(fila).OfType<SwipeContainer>().SelectMany(s => s.EndSwipeItems)
+                    var accion = Todos(Fila(lista, elemento)).OfType<SwipeContainer>().SelectMany(s => s.EndSwipeItems)
                         .First(s => resto == "" || s.Caption == resto);
                     EnHilo(() => accion.Invocar(elemento));
                     return;
@@ -337,6 +335,16 @@ public static class Dispositivo
                 return e;
         }
         throw new ArgumentException("No se encuentra en la pantalla: " + nombre);
+    }
+
+    /// <summary>
+    /// La fila de un elemento, dibujada con la plantilla de la lista.
+    /// </summary>
+    static View Fila(DXCollectionView lista, object elemento)
+    {
+        var fila = (View)lista.ItemTemplate.CreateContent();
+        fila.BindingContext = elemento;
+        return fila;
     }
 
     public static List<object> Elementos(DXCollectionView lista)
@@ -420,9 +428,7 @@ public static class Dispositivo
             var n = 1;
             foreach (var elemento in Elementos(lista))
             {
-                var fila = (View)lista.ItemTemplate.CreateContent();
-                fila.BindingContext = elemento;
-                sb.Append("\n    " + n++ + ". " + string.Join(" ", Todos(fila).OfType<Label>().Select(l => l.Text).Where(t => !string.IsNullOrWhiteSpace(t))));
+                sb.Append("\n    " + n++ + ". " + string.Join(" ", Todos(Fila(lista, elemento)).OfType<Label>().Select(l => l.Text).Where(t => !string.IsNullOrWhiteSpace(t))));
             }
             return sb.ToString();
         }

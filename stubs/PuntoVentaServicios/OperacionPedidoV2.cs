@@ -311,15 +311,14 @@ namespace PuntoVentaServicios
 
         IEnumerable<PedidoProducto> Filtrar(int? PIDPedidoProducto, int? PIDProducto, byte? PEstatus, string PFolio, int? PIDCliente, string PFechaIni, string PFechaFin, string PProducto, string PCode)
         {
-            Func<string, DateTime> fecha = f => DateTime.ParseExact(f, "yyyyMMdd", CultureInfo.InvariantCulture);
             int folio;
             return E.Lineas.Where(l => (PIDPedidoProducto == null || l.IDPedidoProducto == PIDPedidoProducto)
                 && (PIDProducto == null || l.IDProducto == PIDProducto)
                 && (PEstatus == null || PEstatus == 0 || l.Estatus == PEstatus)
                 && (string.IsNullOrEmpty(PFolio) || (int.TryParse(PFolio, out folio) && l.IDPedido == folio))
                 && (PIDCliente == null || l.IDCliente == PIDCliente)
-                && (string.IsNullOrEmpty(PFechaIni) || l.Fecha >= fecha(PFechaIni))
-                && (string.IsNullOrEmpty(PFechaFin) || l.Fecha < fecha(PFechaFin))
+                && (string.IsNullOrEmpty(PFechaIni) || l.Fecha >= Fecha(PFechaIni))
+                && (string.IsNullOrEmpty(PFechaFin) || l.Fecha < Fecha(PFechaFin))
                 && (string.IsNullOrEmpty(PProducto) || l.Clave == PProducto)
                 && (string.IsNullOrEmpty(PCode) || l.Code == PCode));
         }
@@ -341,12 +340,11 @@ namespace PuntoVentaServicios
         [OperationContract(Action = Ns + "BusquedaPedidoSelect")]
         public PedidoProducto[] BusquedaPedidoSelect(string NumeroSucursal, int? PIDPedidoProducto, byte? PEstatus, string PFolio, int? PIDCliente, string PFechaIni, string PFechaFin, string PProducto, string PCode, string PFechaCambioIni, string PFechaCambioFin, string Version)
         {
-            Func<string, DateTime> fecha = f => DateTime.ParseExact(f, "yyyyMMdd", CultureInfo.InvariantCulture);
             lock (E)
                 return Filtrar(PIDPedidoProducto, null, PEstatus, PFolio, PIDCliente, PFechaIni, PFechaFin, PProducto, PCode)
                     .Where(l => !string.IsNullOrEmpty(l.FolioSPI)
-                        && (string.IsNullOrEmpty(PFechaCambioIni) || l.FechaCambio >= fecha(PFechaCambioIni))
-                        && (string.IsNullOrEmpty(PFechaCambioFin) || l.FechaCambio < fecha(PFechaCambioFin)))
+                        && (string.IsNullOrEmpty(PFechaCambioIni) || l.FechaCambio >= Fecha(PFechaCambioIni))
+                        && (string.IsNullOrEmpty(PFechaCambioFin) || l.FechaCambio < Fecha(PFechaCambioFin)))
                     .OrderByDescending(l => l.IDPedidoProducto).ToArray();
         }
 
@@ -370,6 +368,11 @@ namespace PuntoVentaServicios
         }
 
         #endregion
+
+        static DateTime Fecha(string f)
+        {
+            return DateTime.ParseExact(f, "yyyyMMdd", CultureInfo.InvariantCulture);
+        }
 
         Producto Talla(int IDProducto)
         {
