@@ -83,6 +83,9 @@ namespace PuntoVentaMovil.Tests
 
         public void Dispose()
         {
+            // Una alerta sin contestar deja la prueba colgada al terminar.
+            while (Dispositivo.Alerta != null)
+                Ejecutar("no");
             if (!servicio.HasExited)
                 servicio.Kill();
             servicio.WaitForExit();

@@ -86,7 +86,8 @@ namespace PuntoVentaServicios
         public Dictionary<int, Apartado> Apartados { get; } = new Dictionary<int, Apartado>();
         public Dictionary<int, Apartado> ApartadosRemotos { get; } = new Dictionary<int, Apartado>();
         public List<Pedido> Pedidos { get; } = new List<Pedido>();
-        public List<PedidoProducto> Lineas { get; } = new List<PedidoProducto>();
+        /// <summary>Líneas de pedido; la semilla puede traer las de pedidos anteriores.</summary>
+        public List<PedidoProducto> Lineas { get; set; } = new List<PedidoProducto>();
         public List<string> Bitacora { get; } = new List<string>();
         public List<string> Avisos { get; } = new List<string>();
         public int Consecutivo { get; set; }
