@@ -75,6 +75,17 @@ namespace PuntoVentaMovil.Tests
         }
 
         [Fact]
+        public void MiCuenta_SinInformacionDeDescuentoLaOculta()
+        {
+            using (var app = new Aplicacion(d => d.Replace("\"MostrarInformacionDescuentoTicket\": true", "\"MostrarInformacionDescuentoTicket\": false")))
+            {
+                app.IniciarSesion("1001", "abc123");
+                Assert.False(app.Elemento<View>("colDescuentos").IsVisible || app.Elemento<View>("gridDescuentoActual").IsVisible);
+                Assert.True(app.Elemento<View>("txtSaldoAnticipo").IsVisible);
+            }
+        }
+
+        [Fact]
         public void PedidoSinConexion_ApartaGuardaYSeLista()
         {
             using (var app = new Aplicacion())
@@ -101,7 +112,9 @@ namespace PuntoVentaMovil.Tests
             using (var app = new Aplicacion())
             {
                 app.IniciarSesion("1002", "xyz789");
-                app.Ejecutar("menu Productos", "escribir txtProducto zzz", "presionar Buscar");
+                app.Ejecutar("menu Productos", "escribir txtProducto  ", "presionar Buscar");
+                Assert.Null(app.Alerta);
+                app.Ejecutar("escribir txtProducto zzz", "presionar Buscar");
                 Assert.Contains("No se encontraron", app.Alerta);
                 app.Ejecutar("si", "escribir txtProducto bota", "presionar Buscar", "tocar colProductos 1");
                 Assert.Equal("BV-100  ", app.Texto("txtCode"));
@@ -116,9 +129,13 @@ namespace PuntoVentaMovil.Tests
             using (var app = new Aplicacion())
             {
                 app.IniciarSesion("1002", "xyz789");
+                Func<string> direccion = () => app.Pantalla.Split('\n').First(l => l.Contains("web:")).Trim();
                 app.Ejecutar("menu Descargas", "seguir localContent http://203.0.113.10/catalogo.pdf");
-                Assert.Equal("Abrir: http://203.0.113.10/catalogo.pdf", Dispositivo.Bitacora.Last());
-                Assert.EndsWith("Pais=2", app.Pantalla.Split('\n').First(l => l.Contains("web:")).Trim());
+                Assert.Equal(new[] { "Abrir: http://203.0.113.10/catalogo.pdf" }, Dispositivo.Bitacora);
+                Assert.EndsWith("Pais=2", direccion());
+                app.Ejecutar("seguir localContent http://203.0.113.10/catalogo.html");
+                Assert.Single(Dispositivo.Bitacora);
+                Assert.EndsWith("catalogo.html", direccion());
             }
         }
 
