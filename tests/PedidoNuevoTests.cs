@@ -24,6 +24,26 @@ namespace PuntoVentaMovil.Tests
         }
 
         [Fact]
+        public void PedidoSinConexion_ApartaGuardaYSeLista()
+        {
+            using (var app = new Aplicacion())
+            {
+                app.IniciarSesion("1002", "xyz789");
+                app.Ejecutar("menu Pedidos", "presionar btnNuevoZalvazo");
+                Agregar(app, "bota", "26", 7);
+                Assert.IsType<PedidoProductos>(app.Pagina);
+                Assert.Equal("7", app.Texto("txtCantTotal"));
+
+                app.Ejecutar("presionar Guardar Pedido", "si");
+                Assert.Contains("\"0000000001\"", app.Alerta);
+                app.Ejecutar("si");
+
+                Assert.IsType<PedidoLista>(app.Pagina);
+                Assert.Equal(new[] { "Recibido 5", "Registrado 2" }, Lineas(app, "colPedidos"));
+            }
+        }
+
+        [Fact]
         public void AgregarProducto_LiquidacionTallaRepetidaYSinTallas()
         {
             using (var app = new Aplicacion())

@@ -86,27 +86,6 @@ namespace PuntoVentaMovil.Tests
         }
 
         [Fact]
-        public void PedidoSinConexion_ApartaGuardaYSeLista()
-        {
-            using (var app = new Aplicacion())
-            {
-                app.IniciarSesion("1002", "xyz789");
-                app.Ejecutar("menu Pedidos", "presionar btnNuevoZalvazo", "presionar Agregar Producto", "escribir txtProducto bota", "presionar Buscar", "tocar colProductos 1",
-                    "elegir ddlTalla 26", "elegir ddlCantidad 7", "presionar btnAgregarProducto");
-                Assert.IsType<PedidoProductos>(app.Pagina);
-                Assert.Equal("7", app.Texto("txtCantTotal"));
-
-                app.Ejecutar("presionar Guardar Pedido", "si");
-                Assert.Contains("\"0000000001\"", app.Alerta);
-                app.Ejecutar("si");
-
-                Assert.IsType<PedidoLista>(app.Pagina);
-                var lineas = Dispositivo.Elementos(app.Elemento<DXCollectionView>("colPedidos")).Cast<PedidoProducto>().ToList();
-                Assert.Equal(new[] { "Recibido 5", "Registrado 2" }, lineas.Select(l => l.TEstatus + " " + l.Cantidad));
-            }
-        }
-
-        [Fact]
         public void Catalogo_BuscaMuestraTallasYComparte()
         {
             using (var app = new Aplicacion())
