@@ -139,7 +139,7 @@ namespace PuntoVentaServicios
             Func<string, string, bool> contiene = (campo, texto) => campo != null && campo.IndexOf(texto, StringComparison.OrdinalIgnoreCase) >= 0;
             return E.Productos.Where(p => (string.IsNullOrEmpty(PNombre) || contiene(p.Base.Nombre, PNombre))
                     && (string.IsNullOrEmpty(PCode) || p.Base.Code == PCode)
-                    && (string.IsNullOrEmpty(PTexto) || contiene(p.Base.Nombre, PTexto) || contiene(p.Base.Color, PTexto) || contiene(p.Base.Descripcion, PTexto))
+                    && (string.IsNullOrEmpty(PTexto) || contiene(p.Base.Code, PTexto) || contiene(p.Base.Nombre, PTexto) || contiene(p.Base.Color, PTexto) || contiene(p.Base.Descripcion, PTexto))
                     && (PSoloConCode != true || !string.IsNullOrEmpty(p.Base.Code)))
                 .Select(p =>
                 {
@@ -320,7 +320,7 @@ namespace PuntoVentaServicios
                 && (string.IsNullOrEmpty(PFechaIni) || l.Fecha >= Fecha(PFechaIni))
                 && (string.IsNullOrEmpty(PFechaFin) || l.Fecha < Fecha(PFechaFin))
                 && (string.IsNullOrEmpty(PProducto) || l.Clave == PProducto)
-                && (string.IsNullOrEmpty(PCode) || l.Code == PCode));
+                && (string.IsNullOrEmpty(PCode) || string.Equals(l.Code, PCode, StringComparison.OrdinalIgnoreCase)));
         }
 
         [OperationContract(Action = Ns + "PedidoProductoSelect")]
@@ -357,12 +357,13 @@ namespace PuntoVentaServicios
                 var lineas = E.Lineas.Where(l => l.IDPedido == PIDPedido).ToList();
                 if (c == null || lineas.Count == 0)
                     return "No se envió el correo: el pedido no existe";
+                var cultura = new CultureInfo("es-MX");
                 var buzon = Path.Combine(AppContext.BaseDirectory, "buzon");
                 Directory.CreateDirectory(buzon);
                 File.WriteAllText(Path.Combine(buzon, "Pedido" + PIDPedido.ToString("D10") + ".txt"),
                     "Para: " + c.Email + "\nAsunto: Confirmación del pedido " + PIDPedido.ToString("D10") + "\n\n"
-                    + string.Join("\n", lineas.Select(l => l.Code + " | " + l.Nombre + " | " + l.Talla + " | " + l.Cantidad + " x " + l.Precio.ToString("C") + " | " + l.TEstatus))
-                    + "\n\nTotal: " + lineas.Sum(l => l.Total).ToString("C") + "\n");
+                    + string.Join("\n", lineas.Select(l => l.Code + " | " + l.Nombre + " | " + l.Talla + " | " + l.Cantidad + " x " + l.Precio.ToString("C", cultura) + " | " + l.TEstatus))
+                    + "\n\nTotal: " + lineas.Sum(l => l.Total).ToString("C", cultura) + "\n");
                 return "Correo de confirmación enviado a " + c.Email;
             }
         }
