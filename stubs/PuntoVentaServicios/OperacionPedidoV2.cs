@@ -14,6 +14,7 @@ namespace PuntoVentaServicios
     public class OperacionPedidoV2
     {
         const string Ns = "http://pedidos.example/";
+        static readonly CultureInfo Cultura = new CultureInfo("es-MX");
         static readonly string[] NombresEstatus = { "", "Registrado", "En Búsqueda", "En Camino", "Recibido", "Entregado", "Cancelado" };
         readonly Estado E;
 
@@ -109,7 +110,6 @@ namespace PuntoVentaServicios
         public ReporteVentaNeta[] VentaNetaYDescuentoActualSelect(string NumeroSucursal, int? PIDCliente, int? PIDEmpresa, string Version)
         {
             var hoy = DateTime.Today;
-            var cultura = new CultureInfo("es-MX");
             lock (E)
             {
                 var lineas = E.Lineas.Where(l => l.IDCliente == PIDCliente && l.Fecha.Year == hoy.Year && l.Fecha.Month == hoy.Month).ToList();
@@ -119,7 +119,7 @@ namespace PuntoVentaServicios
                 var escalas = E.Descuentos.Where(d => PIDEmpresa == null || d.IDEmpresa == PIDEmpresa).OrderBy(d => d.Minimo).ToList();
                 var actual = escalas.FirstOrDefault(d => d.Minimo <= neta && neta <= d.Maximo);
                 var proxima = escalas.FirstOrDefault(d => d.Minimo > neta);
-                var mes = cultura.TextInfo.ToTitleCase(hoy.ToString("MMMM", cultura));
+                var mes = Cultura.TextInfo.ToTitleCase(hoy.ToString("MMMM", Cultura));
                 return new[] { new ReporteVentaNeta
                 {
                     Mes = hoy.Month, Anio = hoy.Year, TMes = mes, MesAnio = hoy.ToString("MM/yyyy"), RMesAnio = hoy.ToString("yyyyMM"), TMesAnio = mes + " " + hoy.Year,
@@ -357,13 +357,12 @@ namespace PuntoVentaServicios
                 var lineas = E.Lineas.Where(l => l.IDPedido == PIDPedido).ToList();
                 if (c == null || lineas.Count == 0)
                     return "No se envió el correo: el pedido no existe";
-                var cultura = new CultureInfo("es-MX");
                 var buzon = Path.Combine(AppContext.BaseDirectory, "buzon");
                 Directory.CreateDirectory(buzon);
                 File.WriteAllText(Path.Combine(buzon, "Pedido" + PIDPedido.ToString("D10") + ".txt"),
                     "Para: " + c.Email + "\nAsunto: Confirmación del pedido " + PIDPedido.ToString("D10") + "\n\n"
-                    + string.Join("\n", lineas.Select(l => l.Code + " | " + l.Nombre + " | " + l.Talla + " | " + l.Cantidad + " x " + l.Precio.ToString("C", cultura) + " | " + l.TEstatus))
-                    + "\n\nTotal: " + lineas.Sum(l => l.Total).ToString("C", cultura) + "\n");
+                    + string.Join("\n", lineas.Select(l => l.Code + " | " + l.Nombre + " | " + l.Talla + " | " + l.Cantidad + " x " + l.Precio.ToString("C", Cultura) + " | " + l.TEstatus))
+                    + "\n\nTotal: " + lineas.Sum(l => l.Total).ToString("C", Cultura) + "\n");
                 return "Correo de confirmación enviado a " + c.Email;
             }
         }
