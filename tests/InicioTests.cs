@@ -55,6 +55,8 @@ namespace PuntoVentaMovil.Tests
             Assert.Equal("2", p.ObtenerValor("B"));
             Assert.Equal("X", p.ObtenerValor("Vacio"));
             Assert.True(p.ExisteLlave("C"));
+            p.GuardarValor("Ultimo", "");
+            Assert.Equal("X", p.ObtenerValor("Ultimo"));
         }
 
         [Fact]

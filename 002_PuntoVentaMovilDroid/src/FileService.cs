@@ -25,22 +25,29 @@ namespace PuntoVentaMovil.Droid
             using (var fs = new FileStream(root, FileMode.Create))
             {
                 // The incoming stream is disposed after reading, so the caller must not use it
-                // again.
+                // again. Read may return fewer bytes than asked, so it is called until the buffer
+                // is full or the stream ends.
                 using (data)
-                    data.Read(bytes, 0, (int)data.Length);
+                {
+                    int leidos = 0, n;
+                    while (leidos < bytes.Length && (n = data.Read(bytes, leidos, bytes.Length - leidos)) > 0)
+                        leidos += n;
+                }
                 int length = bytes.Length;
                 fs.Write(bytes, 0, length);
             }
         }
 
         /// <summary>
-        /// Reads from the current position in a single Read call and does not dispose the stream; a
-        /// stream longer than int.MaxValue bytes will not fit the cast.
+        /// Reads what is left from the current position, in as many Read calls as the stream needs,
+        /// and does not dispose the stream.
         /// </summary>
         public byte[] ObtenerBytesFirma(Stream data)
         {
-            byte[] bytes = new byte[data.Length];
-            data.Read(bytes, 0, (int)data.Length);
+            byte[] bytes = new byte[data.Length - data.Position];
+            int leidos = 0, n;
+            while (leidos < bytes.Length && (n = data.Read(bytes, leidos, bytes.Length - leidos)) > 0)
+                leidos += n;
             return (bytes);
         }
     }

@@ -67,13 +67,13 @@ namespace PuntoVentaMovil.Droid
 
         /// <summary>
         /// Keys and values must not contain "||" or "@@", or the file is split into the wrong pairs
-        /// when read back.
+        /// when read back. An empty or null value is written as "X", since Datos would drop it.
         /// </summary>
         private string DatosACadena(List<String[]> Pares)
         {
             var cadena = "";
             foreach (String[] P in Pares)
-                cadena += P[0] + "||" + (P.Length == 1 ? "X" : P[1]) + "@@";
+                cadena += P[0] + "||" + (P.Length == 1 || string.IsNullOrEmpty(P[1]) ? "X" : P[1]) + "@@";
             return cadena;
         }
 
