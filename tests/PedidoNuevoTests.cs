@@ -66,6 +66,33 @@ namespace PuntoVentaMovil.Tests
         }
 
         [Fact]
+        public void AgregarProducto_SinFotoConservaDatosYPrecio()
+        {
+            using (var app = new Aplicacion(d => d.Replace("\"FotoConURL\": \"http://203.0.113.10/PuntoVentaImagenes/Imagen.ashx?Imagen=bv100.jpg\"", "\"FotoConURL\": \"\"")))
+            {
+                app.IniciarSesion("1002", "xyz789");
+                app.Ejecutar("menu Productos", "escribir txtProducto bota", "presionar Buscar", "tocar colProductos 1");
+                Assert.Equal("BV-100  ", app.Texto("txtCode"));
+
+                app.Ejecutar("menu Pedidos", "presionar btnNuevoZalvazo");
+                Agregar(app, "bota", "26", 2);
+                Assert.Equal("$1,440.00", app.Texto("txtImporteTotal"));
+            }
+        }
+
+        [Fact]
+        public void PedidoEnOtraInstancia_SinInventarioLocalApartaEnLaOtra()
+        {
+            using (var app = new Aplicacion(d => d.Replace("\"101\": 2,", "")))
+            {
+                app.IniciarSesion("1001", "abc123");
+                app.Ejecutar("menu Pedidos", "presionar btnNuevo");
+                Agregar(app, "bota", "24", 2);
+                Assert.Equal(new[] { "Registrado 1", "En Camino 1" }, Lineas(app));
+            }
+        }
+
+        [Fact]
         public void QuitarLinea_LiberaElApartadoYLosTotalesSiguen()
         {
             using (var app = new Aplicacion())
@@ -159,6 +186,25 @@ namespace PuntoVentaMovil.Tests
                 Assert.Equal("Guardar Pedido: La alternativa seleccionada se encuentra agotada actualmente.", app.Alerta);
                 app.Ejecutar("si");
                 Assert.Equal(3, Lineas(app).Length);
+            }
+        }
+
+        [Fact]
+        public void PedidoConectado_ErrorAlReservarConservaLoApartado()
+        {
+            using (var app = new Aplicacion())
+            {
+                app.IniciarSesion("1001", "abc123");
+                app.Ejecutar("menu Pedidos", "presionar btnNuevoZalvazo", "presionar Agregar Producto", "escribir txtProducto bota", "presionar Buscar", "tocar colProductos 1",
+                    "elegir ddlTalla 24", "elegir ddlCantidad 4");
+                // El proveedor da por terminada la sesión (la primera del servicio sustituto).
+                App.CnxPedido.PedidoCancelarPedido("PVCentro", "1001", 70001, "CEN", "2.5");
+                app.Ejecutar("presionar btnAgregarProducto");
+                Assert.Equal("Seleccionar Producto: No se ha podido realizar el reservado. Intente de nuevo mas tarde.", app.Alerta);
+
+                app.Ejecutar("si");
+                Assert.IsType<PedidoProductos>(app.Pagina);
+                Assert.Equal(new[] { "En Camino 1", "Recibido 2" }, Lineas(app));
             }
         }
 

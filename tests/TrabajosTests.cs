@@ -161,6 +161,9 @@ namespace PuntoVentaMovil.Tests
                 Assert.Equal("Fecha Cancelado", app.Elemento<TextEdit>("txtFechaCambio").LabelText);
                 Assert.True(app.Elemento<View>("txtObservacion").IsVisible);
                 Assert.Equal("Sin existencia con el proveedor", app.Texto("txtObservacion"));
+
+                app.Ejecutar("red no", "atras", "si", "red si", "tocar colPedidos 1", "atras");
+                Assert.True(app.Elemento<Button>("btnBuscar").IsEnabled && app.Elemento<Button>("btnNuevoZalvazo").IsEnabled);
             }
         }
 

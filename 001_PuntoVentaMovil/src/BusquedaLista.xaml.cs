@@ -59,8 +59,8 @@ namespace PuntoVentaMovil
             {
                 DisplayAlert("Conectividad", "El dispositivo no tiene acceso a internet en este momento, intente de nuevo mas tarde", "Aceptar");
             }
-
-            CargarListadoBusquedas(false);
+            else
+                CargarListadoBusquedas(false);
         }
 
         private void BtnBuscar_Clicked(object sender, EventArgs e)

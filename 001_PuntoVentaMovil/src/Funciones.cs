@@ -72,9 +72,9 @@ namespace PuntoVentaMovil
             {
                 DateTime aux = Fecha.Value;
                 aux = aux.AddDays(DiasMas);
-                // Compact yyyyMMdd format, for example 2 March 2024 plus 1 day gives "20240303".
-                // It uses the current culture's calendar.
-                return aux.ToString("yyyyMMdd");
+                // Compact yyyyMMdd format, for example 2 March 2024 plus 1 day gives "20240303",
+                // in the Gregorian calendar whatever the device culture.
+                return aux.ToString("yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture);
             }
             else
                 return null;

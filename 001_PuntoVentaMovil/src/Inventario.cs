@@ -11,9 +11,7 @@ namespace PuntoVentaMovil
                 
         }
         /// <summary>
-        /// The IDSucursal argument is never assigned, so the property stays 0 after this
-        /// constructor even though the branch name Sucursal is set. Amount fields are copied as
-        /// they come and are not checked against each other.
+        /// Amount fields are copied as they come and are not checked against each other.
         /// </summary>
         public Inventario(int IDInventario, int IDProducto, int IDSucursal, int Cantidad, int Minimo, string ImagenBien, string TextoBien, string Producto, string Empresa, string Clave, string Sucursal, string Unidad, string MarcaProducto, string TipoProducto, string Foto, string Color, string Talla, string Code, string TClasificacion, decimal Descuento, decimal Precio, decimal Costo, decimal CostoSIVA, decimal CostoIVA, decimal CostoTotalSIVA, decimal CostoTotalIVA, decimal CostoTotal, decimal PrecioSIVA, decimal PrecioIVA, decimal PrecioTotalSIVA, decimal PrecioTotalIVA, decimal PrecioTotal, decimal TotalTotal, decimal IVA, int Total, int Apartado, string ClaveSAT, string DescripcionSAT, string Categoria)
         {
@@ -54,6 +52,7 @@ namespace PuntoVentaMovil
             this.Categoria = Categoria;
             this.IDInventario = IDInventario;
             this.IDProducto = IDProducto;
+            this.IDSucursal = IDSucursal;
             this.Cantidad = Cantidad;
         }
         public int IDInventario { get; set; }

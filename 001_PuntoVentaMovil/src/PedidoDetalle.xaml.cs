@@ -35,7 +35,7 @@ namespace PuntoVentaMovil
                 Reg = (PedidoProducto)BindingContext;
                 if (Reg != null)
                 {
-                    imgProducto.Source = ImageSource.FromUri(new Uri(Reg.FotoConUrl));
+                    imgProducto.Source = Reg.FotoConUrl;
                     txtFolio.Text =  Reg.Folio;
                     txtCode.Text = Reg.Code + "  ";
                     txtProducto.Text = Reg.Nombre;

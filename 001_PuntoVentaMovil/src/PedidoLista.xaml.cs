@@ -88,8 +88,12 @@ namespace PuntoVentaMovil
 
                 btnBuscar.IsEnabled = btnNuevo.IsEnabled = btnNuevoZalvazo.IsEnabled = false;
             }
+            else
+            {
+                btnBuscar.IsEnabled = btnNuevo.IsEnabled = btnNuevoZalvazo.IsEnabled = true;
 
-            CargarListadoPedidos(false);
+                CargarListadoPedidos(false);
+            }
 
 
         }

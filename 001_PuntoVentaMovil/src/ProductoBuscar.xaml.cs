@@ -52,7 +52,10 @@ namespace PuntoVentaMovil
                 btnBuscar.IsEnabled = false;
             }
             else
+            {
+                btnBuscar.IsEnabled = true;
                 colProductos.ItemsSource = Productos;
+            }
         }
 
         private void BtnBuscar_Clicked(object sender, EventArgs e)

@@ -100,7 +100,7 @@ namespace PuntoVentaMovil
             {
                 if (ProductoBas != null)
                 {
-                    imgProducto.Source = ImageSource.FromUri(new Uri(ProductoBas.FotoConURL));
+                    imgProducto.Source = ProductoBas.FotoConURL;
                     txtCode.Text = ProductoBas.Code;
                     txtProducto.Text = ProductoBas.Nombre;
                     txtTalla.Text = Talla;
@@ -199,6 +199,9 @@ namespace PuntoVentaMovil
             if (UsarPedidoRemoto)
             {
                 Inventario = App.CnxManager.InventarioCantidadSelect(BaseDatos, IDProducto, IDSucursal, VersionApp);
+
+                if (Inventario.Count <= 0)
+                    Inventario.Add(new Inventario());
             }
             else
             {
@@ -209,8 +212,6 @@ namespace PuntoVentaMovil
             }
 
 
-            // Remote mode returns the first row without padding, so an empty result from
-            // InventarioCantidadSelect would throw here.
             return Inventario[0];
         }
 
@@ -408,6 +409,8 @@ namespace PuntoVentaMovil
                     App.CnxManager.LogSistemaInsert(BaseDatos, $"Reservar Producto", $"Error al reservar { CantidadPedir } unidades de producto[({ProductoBas.Code} / {Talla}) - ({ClaveProducto} / {ClaveTalla})]: {Res.MensajeProceso}, Sesión: {Sesion}", "Información", VersionApp);
 
                     await DisplayAlert("Seleccionar Producto", "No se ha podido realizar el reservado. Intente de nuevo mas tarde.", "Aceptar");
+                    TallaSeleccionada();
+                    await Navigation.PopAsync();
                 }
                 else
                 {
@@ -423,13 +426,11 @@ namespace PuntoVentaMovil
                     {   //Rechazamos todos los productos [Similar]
                         // An empty choice list declines every similar product or alternative size
                         // that was offered. This screen never offers those choices to the clerk.
-                        App.CnxPedido.PedidoRespuestaAlternativaSugeridaVar(BaseDatos, NoCliente, Sesion, ClaveSucursal, new List<AlternativaElegidaDto>(), VersionApp);
+                        DtoRespuesta Rechazar = App.CnxPedido.PedidoRespuestaAlternativaSugeridaVar(BaseDatos, NoCliente, Sesion, ClaveSucursal, new List<AlternativaElegidaDto>(), VersionApp);
 
-                        // This checks the status of the earlier reservation response, not the
-                        // result of the decline call, which is discarded.
-                        if (Res.EstatusProceso != EstatusProceso.Correcto)
+                        if (Rechazar.EstatusProceso != EstatusProceso.Correcto)
                         {   //Registro Log
-                            App.CnxManager.LogSistemaInsert(BaseDatos, $"Rechazar Todos los Productos [Similar]", $"Error al Rechazar todos los productos [Similar]: [C:{ProductoBas.Code}/N:{ProductoBas.Nombre}/T:{Talla}/C:{Cantidad}], Sesión: {Sesion}, Error: {Res.MensajeProceso}", "Error", VersionApp);
+                            App.CnxManager.LogSistemaInsert(BaseDatos, $"Rechazar Todos los Productos [Similar]", $"Error al Rechazar todos los productos [Similar]: [C:{ProductoBas.Code}/N:{ProductoBas.Nombre}/T:{Talla}/C:{Cantidad}], Sesión: {Sesion}, Error: {Rechazar.MensajeProceso}", "Error", VersionApp);
                         }
                         else
                         {   //Registro Log

@@ -180,7 +180,7 @@ namespace PuntoVentaMovil
 
                 if (ProductoBas != null)
                 {
-                    imgProducto.Source = ImageSource.FromUri(new Uri(ProductoBas.FotoConURL));
+                    imgProducto.Source = ProductoBas.FotoConURL;
                     txtCode.Text = ProductoBas.Code;
                     txtProducto.Text = ProductoBas.Nombre;
                     txtColor.Text = ProductoBas.Color;
