@@ -46,27 +46,26 @@ namespace PuntoVentaMovil.Droid
         public List<PedidoProducto> PedidoProductoSelect(string NumeroSucursal, int? PIDPedidoProducto, int? PIDProducto, byte? PEstatus, string PFolio, int? PIDCliente, string PFechaIni, string PFechaFin, int? PIDEmpresa, string PProducto, string PCode, string Version)
         {
             // The two constant arguments after IDApartado are fixed by this mapper and never come
-            // from the service row. The (decimal) casts turn the proxy's numeric fields into
-            // decimal, so money values reach the model as decimal.
-            return CnxCxt.PedidoProductoSelect(NumeroSucursal, PIDPedidoProducto, PIDProducto, PEstatus, PFolio, PIDCliente, PFechaIni, PFechaFin, PIDEmpresa, PProducto, PCode, Version).ToList()
-                .Select(x => new PedidoProducto(x.IDPedidoProducto, x.IDPedido, x.IDProducto, x.Cantidad, x.IDCliente, (decimal)x.Precio, (decimal)x.PrecioSDescuento, (decimal)x.Descuento, x.Estatus, x.FechaEntrega
-                    , x.FechaEntregaCliente, x.Clave, x.Nombre, x.MarcaProducto, x.TEstatus, x.Foto, x.Code, x.Color, x.Linea, x.Talla, x.FotoConUrl, x.TextoTicket, (decimal)x.Total, x.Folio, x.Fecha
+            // from the service row.
+            return CnxCxt.PedidoProductoSelect(NumeroSucursal, PIDPedidoProducto, PIDProducto, PEstatus, PFolio, PIDCliente, PFechaIni, PFechaFin, PIDEmpresa, PProducto, PCode, Version)
+                .Select(x => new PedidoProducto(x.IDPedidoProducto, x.IDPedido, x.IDProducto, x.Cantidad, x.IDCliente, x.Precio, x.PrecioSDescuento, x.Descuento, x.Estatus, x.FechaEntrega
+                    , x.FechaEntregaCliente, x.Clave, x.Nombre, x.MarcaProducto, x.TEstatus, x.Foto, x.Code, x.Color, x.Linea, x.Talla, x.FotoConUrl, x.TextoTicket, x.Total, x.Folio, x.Fecha
                     , x.Cliente, x.Sucursal, x.Usuario, x.Empresa, x.Tipo, x.TipoProducto, x.Fuente, x.ClaveProducto, x.ClaveTalla, x.ClavePromocion, x.IDEmpresa, x.IDSucursal, x.FolioSPI, x.IDApartado, 0
                     , 1, x.FechaCambio, x.Observacion)).ToList();
         }
 
         public List<ProductoBase> ProductoBaseBusquedaConDescuentoSelect(string NumeroSucursal, string PNombre, string PCode, string PTexto, int? PIDCliente, byte? PTipo, bool? PSoloConCode, string Version)
         {
-            return CnxCxt.ProductoBaseBusquedaConDescuentoSelect(NumeroSucursal, PNombre, PCode, PTexto, PIDCliente, PTipo, PSoloConCode, Version).ToList()
+            return CnxCxt.ProductoBaseBusquedaConDescuentoSelect(NumeroSucursal, PNombre, PCode, PTexto, PIDCliente, PTipo, PSoloConCode, Version)
                 .Select(x => new ProductoBase(x.IDProductoBase, x.Nombre, x.TipoProducto, x.MarcaProducto, x.Producto, x.Unidad, x.Descripcion, x.Foto, x.FotoConURL, x.Empresa
-                    , x.Descuento, (decimal)x.Precio, x.AplicaDescuento, x.ClaveSAT, x.DescripcionSAT, x.Clasificacion, x.TClasificacion, x.Color, x.Code, x.Categoria, x.Pais, x.TPais)).ToList();
+                    , x.Descuento, x.Precio, x.AplicaDescuento, x.ClaveSAT, x.DescripcionSAT, x.Clasificacion, x.TClasificacion, x.Color, x.Code, x.Categoria, x.Pais, x.TPais)).ToList();
         }
 
         public List<Producto> ProductoTallaSelect(string NumeroSucursal, int PIDProductoBase, string PTalla, string Version)
         {
-            return CnxCxt.ProductoTallaSelect(NumeroSucursal, PIDProductoBase, PTalla, Version).ToList()
-                 .Select(x => new Producto(x.IDProducto, x.Nombre, x.Clave, x.IDTipoProducto, x.TipoProducto, x.IDMarcaProducto, x.MarcaProducto, x.Code, (decimal)x.Precio, x.IDUnidad
-                    , x.Unidad, x.Minimo, (decimal)x.CostoA, (decimal)x.CostoB, (decimal)x.CostoC, (decimal)x.Total, (decimal)x.Descuento, (decimal)x.DescuentoPorc, x.Cantidad, x.Descripcion, x.Foto, x.FotoConURL
+            return CnxCxt.ProductoTallaSelect(NumeroSucursal, PIDProductoBase, PTalla, Version)
+                 .Select(x => new Producto(x.IDProducto, x.Nombre, x.Clave, x.IDTipoProducto, x.TipoProducto, x.IDMarcaProducto, x.MarcaProducto, x.Code, x.Precio, x.IDUnidad
+                    , x.Unidad, x.Minimo, x.CostoA, x.CostoB, x.CostoC, x.Total, x.Descuento, x.DescuentoPorc, x.Cantidad, x.Descripcion, x.Foto, x.FotoConURL
                     , x.TextoTicket, x.Color, x.IDColor, x.Talla)).ToList();
         }
 
@@ -77,10 +76,10 @@ namespace PuntoVentaMovil.Droid
 
         public List<Inventario> InventarioSelect(string NumeroSucursal, int PIDProducto, int PIDSucursal, string Version)
         {
-            return CnxCxt.InventarioSelect(NumeroSucursal, PIDProducto, PIDSucursal, Version).ToList()
+            return CnxCxt.InventarioSelect(NumeroSucursal, PIDProducto, PIDSucursal, Version)
                 .Select(x => new Inventario(x.IDInventario, x.IDProducto, x.IDSucursal, x.Cantidad, x.Minimo, x.ImagenBien, x.TextoBien, x.Producto, x.Empresa, x.Clave, x.Sucursal, x.Unidad,
-                x.MarcaProducto, x.TipoProducto, x.Foto, x.Color, x.Talla, x.Code, x.TClasificacion, x.Descuento, (decimal)x.Precio, (decimal)x.Costo, (decimal)x.CostoSIVA, (decimal)x.CostoIVA, (decimal)x.CostoTotalSIVA,
-                (decimal)x.CostoTotalIVA, (decimal)x.CostoTotal, (decimal)x.PrecioSIVA, (decimal)x.PrecioIVA, (decimal)x.PrecioTotalSIVA, (decimal)x.PrecioTotalIVA, (decimal)x.PrecioTotal, (decimal)x.TotalTotal, (decimal)x.IVA, x.Total,
+                x.MarcaProducto, x.TipoProducto, x.Foto, x.Color, x.Talla, x.Code, x.TClasificacion, x.Descuento, x.Precio, x.Costo, x.CostoSIVA, x.CostoIVA, x.CostoTotalSIVA,
+                x.CostoTotalIVA, x.CostoTotal, x.PrecioSIVA, x.PrecioIVA, x.PrecioTotalSIVA, x.PrecioTotalIVA, x.PrecioTotal, x.TotalTotal, x.IVA, x.Total,
                 x.Apartado, x.ClaveSAT, x.DescripcionSAT, x.Categoria)).ToList();
         }
 
@@ -130,17 +129,15 @@ namespace PuntoVentaMovil.Droid
 
         public List<Producto> ProductoSelect(string NumeroSucursal, int? PIDProducto, string PClaveExacta, string PCode, string PTallaExacta, string Version)
         {
-            // Unlike the other list methods, this selects straight from the proxy result without
-            // ToList() first; the final ToList() still materializes the whole result once.
             return CnxCxt.ProductoSelect(NumeroSucursal, PIDProducto, PClaveExacta, PCode, PTallaExacta, Version)
-                 .Select(x => new Producto(x.IDProducto, x.Nombre, x.Clave, x.IDTipoProducto, x.TipoProducto, x.IDMarcaProducto, x.MarcaProducto, x.Code, (decimal)x.Precio, x.IDUnidad
-                    , x.Unidad, x.Minimo, (decimal)x.CostoA, (decimal)x.CostoB, (decimal)x.CostoC, (decimal)x.Total, (decimal)x.Descuento, (decimal)x.DescuentoPorc, x.Cantidad, x.Descripcion, x.Foto, x.FotoConURL
+                 .Select(x => new Producto(x.IDProducto, x.Nombre, x.Clave, x.IDTipoProducto, x.TipoProducto, x.IDMarcaProducto, x.MarcaProducto, x.Code, x.Precio, x.IDUnidad
+                    , x.Unidad, x.Minimo, x.CostoA, x.CostoB, x.CostoC, x.Total, x.Descuento, x.DescuentoPorc, x.Cantidad, x.Descripcion, x.Foto, x.FotoConURL
                     , x.TextoTicket, x.Color, x.IDColor, x.Talla)).ToList();
         }
 
         public List<ClientePedido> ClienteSelect(string NumeroSucursal, int? PIDCliente, string PNoCliente, string Version)
         {
-            return CnxCxt.ClienteSelect(NumeroSucursal, PIDCliente, PNoCliente, Version).ToList()
+            return CnxCxt.ClienteSelect(NumeroSucursal, PIDCliente, PNoCliente, Version)
                 .Select(x => new ClientePedido(x.IDCliente, x.IDSucursal, x.NoCliente, x.ContrasenaPedidos, x.Nombre, x.NoClienteNombre, x.PedidosClienteAutomatico, x.NumeroCliente, x.LimitePedido
                     , x.TotalActualCliente, x.NumeroSucursal, x.Instancia, x.Email, x.ClaveSucursal, x.NombreSucursal, x.EsSoloZalvazo, x.EsConsumidorFinal, x.Estatus, x.ImagenCliente, x.DescuentoZalvazo
                     , x.SaldoFavor, x.SaldoApartado, x.Bono, x.BonoVencimiento, x.UltimaCompra, x.IDAfiliacion, x.PermiteDevolucionSMP, x.Mensaje, x.Pais, x.UsarPedidoEnOtraInstancia, x.IDInstancia
@@ -149,9 +146,9 @@ namespace PuntoVentaMovil.Droid
 
         public List<PedidoProducto> BusquedaPedidoSelect(string NumeroSucursal, int? PIDPedidoProducto, byte? PEstatus, string PFolio, int? PIDCliente, string PFechaIni, string PFechaFin, string PProducto, string PCode, string PFechaCambioIni, string PFechaCambioFin, string Version)
         {
-            return CnxCxt.BusquedaPedidoSelect(NumeroSucursal, PIDPedidoProducto, PEstatus, PFolio, PIDCliente, PFechaIni, PFechaFin, PProducto, PCode, PFechaCambioIni, PFechaCambioFin, Version).ToList()
-                .Select(x => new PedidoProducto(x.IDPedidoProducto, x.IDPedido, x.IDProducto, x.Cantidad, x.IDCliente, (decimal)x.Precio, (decimal)x.PrecioSDescuento, (decimal)x.Descuento, x.Estatus, x.FechaEntrega
-                    , x.FechaEntregaCliente, x.Clave, x.Nombre, x.MarcaProducto, x.TEstatus, x.Foto, x.Code, x.Color, x.Linea, x.Talla, x.FotoConUrl, x.TextoTicket, (decimal)x.Total, x.Folio, x.Fecha
+            return CnxCxt.BusquedaPedidoSelect(NumeroSucursal, PIDPedidoProducto, PEstatus, PFolio, PIDCliente, PFechaIni, PFechaFin, PProducto, PCode, PFechaCambioIni, PFechaCambioFin, Version)
+                .Select(x => new PedidoProducto(x.IDPedidoProducto, x.IDPedido, x.IDProducto, x.Cantidad, x.IDCliente, x.Precio, x.PrecioSDescuento, x.Descuento, x.Estatus, x.FechaEntrega
+                    , x.FechaEntregaCliente, x.Clave, x.Nombre, x.MarcaProducto, x.TEstatus, x.Foto, x.Code, x.Color, x.Linea, x.Talla, x.FotoConUrl, x.TextoTicket, x.Total, x.Folio, x.Fecha
                     , x.Cliente, x.Sucursal, x.Usuario, x.Empresa, x.Tipo, x.TipoProducto, x.Fuente, x.ClaveProducto, x.ClaveTalla, x.ClavePromocion, x.IDEmpresa, x.IDSucursal, x.FolioSPI, x.IDApartado, 0
                     , 1, x.FechaCambio, x.Observacion)).ToList();   
         }
@@ -162,12 +159,12 @@ namespace PuntoVentaMovil.Droid
         {
             // Only NumeroDecimal is taken from each row; every other field the service returns is
             // dropped.
-            return CnxCxt.VersionActualAppMovil(Instancia, Version).ToList().Select(x => new Auxiliar(x.NumeroDecimal)).ToList();
+            return CnxCxt.VersionActualAppMovil(Instancia, Version).Select(x => new Auxiliar(x.NumeroDecimal)).ToList();
         }
 
         public List<ReporteVentaNeta> VentaNetaYDescuentoActualSelect(string NumeroSucursal, int? PIDCliente, int? PIDEmpresa, string Version)
         {
-            return CnxCxt.VentaNetaYDescuentoActualSelect(NumeroSucursal, PIDCliente, PIDEmpresa, Version).ToList()
+            return CnxCxt.VentaNetaYDescuentoActualSelect(NumeroSucursal, PIDCliente, PIDEmpresa, Version)
                 .Select(x => new ReporteVentaNeta(x.Mes, x.Anio, x.TMes, x.MesAnio, x.RMesAnio, x.TMesAnio, x.Ventas, x.Devos, x.VentaNeta, x.Descuento, x.ComprasProxDesc)).ToList();
         }
 
@@ -176,7 +173,7 @@ namespace PuntoVentaMovil.Droid
         {
             // PInitRow/PEndRow and the sort arguments are passed through unchanged, so paging and
             // ordering are decided by the service.
-            return CnxCxt.DescuentoSelect(NumeroSucursal, PIDDescuento, PIDEmpresa, PAplicaBono, PInitRow, PEndRow, PSortColumn, PSortDir, Version).ToList()
+            return CnxCxt.DescuentoSelect(NumeroSucursal, PIDDescuento, PIDEmpresa, PAplicaBono, PInitRow, PEndRow, PSortColumn, PSortDir, Version)
                 .Select(x => new Descuento(x.IDDescuento, x.IDEmpresa, x.Empresa, x.Minimo, x.Maximo, x.NDescuento, x.AplicaBono, x.TAplicaBono)).ToList();
         }
 
@@ -199,19 +196,19 @@ namespace PuntoVentaMovil.Droid
         {
             // Fills only IDProducto and Cantidad; every other Inventario property keeps its
             // default, so callers must not read anything else from these items.
-            return CnxCxt.InventarioRemotoSelect(NumeroSucursal, PClave, Version).ToList().Select(x => new Inventario { IDProducto = x.IDProducto, Cantidad = x.Cantidad }).ToList();
+            return CnxCxt.InventarioRemotoSelect(NumeroSucursal, PClave, Version).Select(x => new Inventario { IDProducto = x.IDProducto, Cantidad = x.Cantidad }).ToList();
         }
 
         public List<Inventario> InventarioCantidadSelect(string NumeroSucursal, int PIDProducto, int PIDSucursal, string Version)
         {
             // Only Cantidad is set on each returned item; IDProducto and every other property stay
             // at their defaults.
-            return CnxCxt.InventarioCantidadSelect(NumeroSucursal, PIDProducto, PIDSucursal, Version).ToList().Select(x => new Inventario { Cantidad = x.Cantidad }).ToList();
+            return CnxCxt.InventarioCantidadSelect(NumeroSucursal, PIDProducto, PIDSucursal, Version).Select(x => new Inventario { Cantidad = x.Cantidad }).ToList();
         }
 
         public List<ConfiguracionAdicional> ConfiguracionAdicionalSelect(string NumeroSucursal, string Version)
         {
-            return CnxCxt.ConfiguracionAdicionalSelect(NumeroSucursal, Version).ToList().Select(x => new ConfiguracionAdicional(x.MostrarInformacionDescuentoTicket)).ToList();
+            return CnxCxt.ConfiguracionAdicionalSelect(NumeroSucursal, Version).Select(x => new ConfiguracionAdicional(x.MostrarInformacionDescuentoTicket)).ToList();
         }
         #endregion
     }
