@@ -319,12 +319,11 @@ namespace PuntoVentaMovil.Droid
         }
 
         /// <summary>
-        /// This overload shares its name with the folio converter and is chosen by the type of the
-        /// array passed in; messages, similar products and sizes with stock are all converted too,
-        /// and a null nested array throws. A reply with an error status may bring no products: a
-        /// null array gives an empty list.
+        /// Messages, similar products and sizes with stock are all converted too, and a null nested
+        /// array throws. A reply with an error status may bring no products: a null array gives an
+        /// empty list.
         /// </summary>
-        public static List<ProductoReservadoDto> ConvertirFolioPedido(PedidoService.ProductoReservadoDto[] Productos)
+        public static List<ProductoReservadoDto> ConvertirProductoReservado(PedidoService.ProductoReservadoDto[] Productos)
         {
             List<ProductoReservadoDto> ListaProductos = new List<ProductoReservadoDto>();
             foreach (var P in Productos ?? new PedidoService.ProductoReservadoDto[0])
