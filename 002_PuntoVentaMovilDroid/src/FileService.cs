@@ -15,9 +15,7 @@ namespace PuntoVentaMovil.Droid
     {
         public void SavePicture(string name, Stream data)
         {
-            string root;
-
-            root = Path.Combine(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDcim).Path, name);
+            string root = Path.Combine(Android.OS.Environment.GetExternalStoragePublicDirectory(Android.OS.Environment.DirectoryDcim).Path, name);
 
             // The buffer is sized from the stream length, so data must be a seekable stream with a
             // known length.
@@ -33,8 +31,7 @@ namespace PuntoVentaMovil.Droid
                     while (leidos < bytes.Length && (n = data.Read(bytes, leidos, bytes.Length - leidos)) > 0)
                         leidos += n;
                 }
-                int length = bytes.Length;
-                fs.Write(bytes, 0, length);
+                fs.Write(bytes, 0, bytes.Length);
             }
         }
 
@@ -48,7 +45,7 @@ namespace PuntoVentaMovil.Droid
             int leidos = 0, n;
             while (leidos < bytes.Length && (n = data.Read(bytes, leidos, bytes.Length - leidos)) > 0)
                 leidos += n;
-            return (bytes);
+            return bytes;
         }
     }
 }

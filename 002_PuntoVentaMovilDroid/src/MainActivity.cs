@@ -46,7 +46,7 @@ namespace PuntoVentaMovil.Droid
 
         public bool CheckAppPermissions()
         {
-            if ((int)Build.VERSION.SdkInt < 23)
+            if (Build.VERSION.SdkInt < BuildVersionCodes.M)
             {
                 return true;
             }

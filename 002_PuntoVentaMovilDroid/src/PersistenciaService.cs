@@ -87,7 +87,7 @@ namespace PuntoVentaMovil.Droid
             if (!ExisteLlave(Llave, Pares))
                 Pares.Add(new[] { Llave, Valor });
             else
-                Pares.Cast<String[]>().Where(cad => cad[0] == Llave).First()[1] = Valor;
+                Pares.Where(cad => cad[0] == Llave).First()[1] = Valor;
             GuardarArchivo(Pares);
         }
 
@@ -99,18 +99,18 @@ namespace PuntoVentaMovil.Droid
             var Pares = Datos();
             if (!ExisteLlave(Llave, Pares))
                 return null;
-            return Pares.Cast<String[]>().Where(cad => cad[0] == Llave).First()[1];
+            return Pares.Where(cad => cad[0] == Llave).First()[1];
         }
 
         private bool ExisteLlave(string Llave, List<String[]> Pares)
         {
-            return Pares.Cast<String[]>().Where(cad => cad[0] == Llave).Count() > 0;
+            return Pares.Where(cad => cad[0] == Llave).Count() > 0;
         }
 
         public bool ExisteLlave(string Llave)
         {
             var Pares = Datos();
-            return Pares.Cast<String[]>().Where(cad => cad[0] == Llave).Count() > 0;
+            return Pares.Where(cad => cad[0] == Llave).Count() > 0;
         }
     }
 }
