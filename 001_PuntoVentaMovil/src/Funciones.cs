@@ -98,7 +98,7 @@ namespace PuntoVentaMovil
                 // product is counted as surplus.
                 foreach (FolioPedidoDto item in Folios)
                     foreach (AlternativasDto alter in item.Alternativas)
-                        if (Prods.Cast<PedidoProducto>().Where(prod => prod.ClaveProducto == alter.ClaveProducto && prod.ClaveTalla == alter.ClaveTalla).Count() == 0)
+                        if (Prods.Where(prod => prod.ClaveProducto == alter.ClaveProducto && prod.ClaveTalla == alter.ClaveTalla).Count() == 0)
                         {
                             // Each entry ends with the " | " separator, which is trimmed after the
                             // loop.
@@ -128,13 +128,13 @@ namespace PuntoVentaMovil
             // the order in the summary.
             try
             {
-                Int32 SolLocal = 0, UResADre = 0, URSinRetorno = 0;
+                Int32 UnidadesSolicitadas = 0, UnidadesReservadas = 0, UnidadesEnBusqueda = 0;
 
-                SolLocal = ProdLocal.Cast<PedidoProducto>().Select(prod => prod.Cantidad).Sum();
-                UResADre = ProdRes.Cast<ListaPedidoDto>().Select(prod => prod.UnidadesReservadas).Sum();
-                URSinRetorno = ProdRes.Cast<ListaPedidoDto>().Select(prod => prod.UnidadesEnBusqueda).Sum();
+                UnidadesSolicitadas = ProdLocal.Select(prod => prod.Cantidad).Sum();
+                UnidadesReservadas = ProdRes.Select(prod => prod.UnidadesReservadas).Sum();
+                UnidadesEnBusqueda = ProdRes.Select(prod => prod.UnidadesEnBusqueda).Sum();
 
-                return new Int32[] { UResADre, SolLocal, URSinRetorno };
+                return new Int32[] { UnidadesReservadas, UnidadesSolicitadas, UnidadesEnBusqueda };
             }
             catch (Exception)
             {
@@ -172,7 +172,7 @@ namespace PuntoVentaMovil
             try
             {
                 // The first product matching both product and size keys supplies the size text.
-                PedidoProducto aux = Prods.Cast<PedidoProducto>().Where(prod => prod.ClaveProducto == ClaveProducto && prod.ClaveTalla == ClaveTalla).FirstOrDefault();
+                PedidoProducto aux = Prods.Where(prod => prod.ClaveProducto == ClaveProducto && prod.ClaveTalla == ClaveTalla).FirstOrDefault();
                 // "Tt:" prefixes a readable size and "Ct:" a raw size key, so readers can tell
                 // which one they got.
                 return (aux == null) ? "Ct:" + ClaveTalla.ToString() : "Tt:" + aux.Talla;
@@ -226,7 +226,7 @@ namespace PuntoVentaMovil
             List<PedidoProducto> aux = new List<PedidoProducto>();
             // A match needs the product, size and promotion keys all equal.
             foreach (ListaPedidoDto prod in PedsEnZalvazo)
-                if (PedsEnLocal.Cast<PedidoProducto>().Where(pl => pl.ClaveProducto == prod.ClaveProducto && pl.ClaveTalla == prod.ClaveTalla && pl.ClavePromocion == prod.ClavePromocion).FirstOrDefault() == null)
+                if (PedsEnLocal.Where(pl => pl.ClaveProducto == prod.ClaveProducto && pl.ClaveTalla == prod.ClaveTalla && pl.ClavePromocion == prod.ClavePromocion).FirstOrDefault() == null)
                 {
                     // A remote line missing locally is copied with its reserved units as the
                     // quantity.

@@ -128,8 +128,7 @@ namespace PuntoVentaMovil
         {
             App.Persist.GuardarValor("TipoPedido", "1");
 
-            var urlpagini = new PedidoProductos(EsPedidoDirecto);
-            await Navigation.PushAsync(urlpagini);
+            await Navigation.PushAsync(new PedidoProductos(EsPedidoDirecto));
 
         }
 
@@ -137,8 +136,7 @@ namespace PuntoVentaMovil
         {
             App.Persist.GuardarValor("TipoPedido", "2");
 
-            var urlpagini = new PedidoProductos(false);
-            await Navigation.PushAsync(urlpagini);
+            await Navigation.PushAsync(new PedidoProductos(false));
 
         }
 

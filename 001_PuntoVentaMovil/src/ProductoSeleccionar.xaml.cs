@@ -118,13 +118,13 @@ namespace PuntoVentaMovil
 
         private void CargarProductoYTallas()
         {
-            ConsultarAlternativaRespuestaDto xoResp = App.CnxPedido.PedidoConsultarAlternativa(BaseDatos, NoCliente, Sesion, ClaveSucursal, ProductoBas.Code, VersionApp);
+            ConsultarAlternativaRespuestaDto Respuesta = App.CnxPedido.PedidoConsultarAlternativa(BaseDatos, NoCliente, Sesion, ClaveSucursal, ProductoBas.Code, VersionApp);
 
-            if ((int)xoResp.EstatusProceso == 0)
+            if (Respuesta.EstatusProceso == Enumerados.EstatusProceso.Correcto)
             {
-                if (xoResp.Alternativas.Count() > 0)
+                if (Respuesta.Alternativas.Count() > 0)
                 {
-                    ClaveProducto = xoResp.Alternativas[0].ClaveProducto;
+                    ClaveProducto = Respuesta.Alternativas[0].ClaveProducto;
                     Tallas = ConvertirProductosTallas();
                 }
                 else
@@ -136,7 +136,7 @@ namespace PuntoVentaMovil
             }
             else
             {
-                App.CnxManager.LogSistemaInsert(BaseDatos, "Consultar Alternativa", "Error al consultar alternativa [" + ProductoBas.Producto + "]: " + xoResp.MensajeProceso, "Error", VersionApp);
+                App.CnxManager.LogSistemaInsert(BaseDatos, "Consultar Alternativa", "Error al consultar alternativa [" + ProductoBas.Producto + "]: " + Respuesta.MensajeProceso, "Error", VersionApp);
                 DisplayAlert("Seleccionar Producto", "Error al consultar producto en SPI. Intente de nuevo mas tarde.", "Aceptar");
                 Tallas = new List<Producto>();
             }
@@ -144,17 +144,17 @@ namespace PuntoVentaMovil
 
         private List<Producto> ConvertirProductosTallas()
         {
-            List<Producto> Temp = new List<Producto>();
+            List<Producto> TallasConClave = new List<Producto>();
 
-            ConsultarTallasRespuestaDto xoResp = App.CnxPedido.PedidoConsultarTallas(BaseDatos, NoCliente, Sesion, ClaveSucursal, ClaveProducto, VersionApp);
+            ConsultarTallasRespuestaDto Respuesta = App.CnxPedido.PedidoConsultarTallas(BaseDatos, NoCliente, Sesion, ClaveSucursal, ClaveProducto, VersionApp);
 
-            if((int)xoResp.EstatusProceso == 0)
+            if (Respuesta.EstatusProceso == Enumerados.EstatusProceso.Correcto)
             {
                 foreach (var prod in Tallas)
                 {
                     try
                     {
-                        prod.IDColor = xoResp.Tallas.Cast<CorridaDeTallasDto>().Where(talla => talla.DescripcionTalla == prod.Talla).First().ClaveTalla;
+                        prod.IDColor = Respuesta.Tallas.Where(talla => talla.DescripcionTalla == prod.Talla).First().ClaveTalla;
                     }
                     catch
                     {
@@ -162,14 +162,14 @@ namespace PuntoVentaMovil
                     }
                 }
 
-                Temp.AddRange(Tallas.Cast<Producto>().Where(prod => prod.IDColor > 0));
+                TallasConClave.AddRange(Tallas.Where(prod => prod.IDColor > 0));
             }
             else
             {
-                App.CnxManager.LogSistemaInsert(BaseDatos, "Consultar Tallas de Alternativa", "Error al consultar tallas de alternativa [" + ClaveProducto + "/" + ProductoBas.Code + "]: " + xoResp.MensajeProceso, "Error", VersionApp);
+                App.CnxManager.LogSistemaInsert(BaseDatos, "Consultar Tallas de Alternativa", "Error al consultar tallas de alternativa [" + ClaveProducto + "/" + ProductoBas.Code + "]: " + Respuesta.MensajeProceso, "Error", VersionApp);
             }
 
-            return Temp;
+            return TallasConClave;
         }
 
         private void CargarProducto()
@@ -228,7 +228,7 @@ namespace PuntoVentaMovil
 
         private bool YaExisteEnPedido()
         {
-            return (IDProductos.Cast<int>().Where(IDProd => IDProd == (int)ddlTalla.SelectedValue)).Count() > 0;
+            return IDProductos.Where(IDProd => IDProd == (int)ddlTalla.SelectedValue).Count() > 0;
         }
         private void ddlTalla_SelectionChanged(object sender, EventArgs e)
         {
