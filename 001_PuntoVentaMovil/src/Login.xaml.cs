@@ -35,9 +35,9 @@ namespace PuntoVentaMovil
                 {
                     if (App.Persist.ObtenerValor("NoCliente") != "X" && App.Persist.ExisteLlave("NumeroSucursal") && App.Persist.ObtenerValor("NumeroSucursal") != "X")
                     {
-                        var NoCliente = (App.Persist.ObtenerValor("NoCliente")).ToString(); 
-                        var Contrasena = (App.Persist.ObtenerValor("Contrasena")).ToString(); 
-                        var NoSucursal = (App.Persist.ObtenerValor("NumeroSucursal")).ToString();
+                        var NoCliente = App.Persist.ObtenerValor("NoCliente");
+                        var Contrasena = App.Persist.ObtenerValor("Contrasena");
+                        var NoSucursal = App.Persist.ObtenerValor("NumeroSucursal");
 			            var Usuario = App.CnxManager.InicioSesion(NoSucursal, NoCliente, Contrasena, VersionApp);
                         if (Usuario.IDCliente>0)
                         {
@@ -97,12 +97,12 @@ namespace PuntoVentaMovil
             App.Persist.GuardarValor("BaseDatos", Usr.Instancia);
             App.Persist.GuardarValor("NumeroSucursal", Usr.NumeroSucursal);
             App.Persist.GuardarValor("IDSucursal", Usr.IDSucursal.ToString());
-            App.Persist.GuardarValor("NumeroCliente", Usr.NumeroCliente.ToString());
+            App.Persist.GuardarValor("NumeroCliente", Usr.NumeroCliente);
             App.Persist.GuardarValor("SucursalClave", Usr.ClaveSucursal);
             App.Persist.GuardarValor("SucursalNombre", Usr.NombreSucursal);
             App.Persist.GuardarValor("EsSoloZalvazo", Usr.EsSoloZalvazo.ToString());
             App.Persist.GuardarValor("EsPedidoDirecto", Usr.PedidosClienteAutomatico.ToString());
-            App.Persist.GuardarValor("PermiteDevolucionSMP", (Usr.PermiteDevolucionSMP).ToString());
+            App.Persist.GuardarValor("PermiteDevolucionSMP", Usr.PermiteDevolucionSMP.ToString());
             App.Persist.GuardarValor("ClienteLimitePedido", Usr.LimitePedido.ToString());
             App.Persist.GuardarValor("ClienteTotalActual", Usr.TotalActualCliente.ToString());
             App.Persist.GuardarValor("Version", VersionApp);

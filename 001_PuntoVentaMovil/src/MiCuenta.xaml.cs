@@ -33,14 +33,14 @@ namespace PuntoVentaMovil
             int intIDCliente = int.Parse(App.Persist.ObtenerValor("IDCliente"));
             string strBaseDatos = App.Persist.ObtenerValor("BaseDatos");
             var lstVersion = App.CnxManager.VersionActualAppMovil("Generica", strVersion);
-            lblNuevaVersion.IsVisible = lstVersion[0].NumeroDecimal > decimal.Parse(strVersion) ? true : false;
+            lblNuevaVersion.IsVisible = lstVersion[0].NumeroDecimal > decimal.Parse(strVersion);
 
             imgCliente.Source = ImageSource.FromUri(new Uri("http://203.0.113.10/PuntoVenta" 
                 + App.Persist.ObtenerValor("NumeroSucursal") + "/Catalogos/ImagenCliente/"
                 + App.Persist.ObtenerValor("ImagenCliente")));
 
             var lst = App.CnxManager.ClienteSelect(strBaseDatos, intIDCliente, null, strVersion);
-            var cliente = lst.ToArray()[0];
+            var cliente = lst[0];
 
             txtNoCliente.Text = cliente.NoCliente;
             txtNombre.Text = cliente.Nombre;
@@ -50,7 +50,7 @@ namespace PuntoVentaMovil
             txtDescuento.Text = cliente.DescuentoZalvazo.ToString("N1") + "%";
             txtSaldoFavor.Text = cliente.SaldoFavor.ToString("C");
             txtSaldoAnticipo.Text = cliente.SaldoApartado.ToString("C");
-            txtSaldoAnticipo.IsVisible = cliente.SaldoApartado > 0 ? true: false;
+            txtSaldoAnticipo.IsVisible = cliente.SaldoApartado > 0;
 
             if (cliente.Bono > 0)
             {

@@ -50,7 +50,7 @@ namespace PuntoVentaMovil
                     txtFechaCambio.Text = Reg.FechaCambio.ToString("dd/MM/yyyy");
                     txtObservacion.Text = Reg.Observacion;
                     txtFechaCambio.IsVisible= txtObservacion.IsVisible = !string.IsNullOrEmpty(Reg.Observacion);
-                    txtFechaCambio.LabelText = Reg.Estatus == 3 ? "Fecha Reservado" : "Fecha Cancelado";
+                    txtFechaCambio.LabelText = Reg.Estatus == (byte)BaseDatosMD.PedidoEstatus.EnCamino ? "Fecha Reservado" : "Fecha Cancelado";
                 }
             }
             catch

@@ -110,10 +110,10 @@ namespace PuntoVentaMovil
         private void CargarListadoPedidos()
         {
             //Poner totales de productos
-            TotalPedidoActual = Pedidos.Cast<PedidoProducto>().Select(pp => (decimal)pp.Cantidad * pp.Precio).Sum();
+            TotalPedidoActual = Pedidos.Select(pp => pp.Cantidad * pp.Precio).Sum();
             // The unit count is formatted with N0, giving thousands separators and no decimals.
             // For example, 1234 shows as "1,234" in an en-US culture.
-            txtCantTotal.Text = Pedidos.Cast<PedidoProducto>().Select(pp => pp.Cantidad).Sum().ToString("N0");
+            txtCantTotal.Text = Pedidos.Select(pp => pp.Cantidad).Sum().ToString("N0");
             txtImporteTotal.Text = TotalPedidoActual.ToString("C");
 
             //Actualizar la lista de productos
@@ -158,7 +158,7 @@ namespace PuntoVentaMovil
         private int[] IDSProducto()
         {
             // IDs can repeat when the same product was added more than once.
-            return Pedidos.Cast<PedidoProducto>().Select(pp => pp.IDProducto).ToArray();
+            return Pedidos.Select(pp => pp.IDProducto).ToArray();
         }
 
         private async void BtnGuardar_Clicked(object sender, EventArgs e)
@@ -174,7 +174,7 @@ namespace PuntoVentaMovil
                     actPedido.IsEnabled = true;
 
                     //Verificar si todos los productos están reservados
-                    int TotalDesconectados = Pedidos.Cast<PedidoProducto>().Where(pp => pp.Estatus == 3 && pp.IDApartadoRemoto == 0).Count();
+                    int TotalDesconectados = Pedidos.Where(pp => pp.Estatus == (byte)BaseDatosMD.PedidoEstatus.EnCamino && pp.IDApartadoRemoto == 0).Count();
 
                     //Guardar pedidos
                     int IDPedido;
@@ -340,7 +340,7 @@ namespace PuntoVentaMovil
                     // Only items without a local reservation look up an SPI folio. A null folio
                     // keeps the item's own delivery date. Otherwise FechaCompromiso is parsed with
                     // DateTime.Parse in the device's current culture.
-                    var Folio = p.IDApartado == 0 ? Funciones.ObtenerFolioSPI(p, RespuestaPedido.FoliosPedido.ToList()) : null;
+                    var Folio = p.IDApartado == 0 ? Funciones.ObtenerFolioSPI(p, RespuestaPedido.FoliosPedido) : null;
 
                     //Guardar pedido-producto
                     App.CnxManager.PedidoProductoInsert(BaseDatos, IDPedido, p.IDProducto, p.Cantidad, p.Precio, p.Estatus, Folio == null ? p.FechaEntrega : DateTime.Parse(Folio.FechaCompromiso), p.Descuento, p.PrecioSDescuento, Folio == null ? null : Folio.FolioPedido.ToString(), p.IDApartado <= 0 ? (int?)null : p.IDApartado, p.IDApartadoRemoto <= 0 ? (int?)null : IDInstanciaRemota, p.IDApartadoRemoto <= 0 ? (int?)null : p.IDApartadoRemoto, VersionApp);
@@ -384,7 +384,7 @@ namespace PuntoVentaMovil
                 var ResumenAlternativas = Funciones.TotalAlternativas(RespuestaApartados.ProductosReservados, Pedidos);
 
                 //Registrar el pedido insertado en Log
-                App.CnxManager.LogSistemaInsert(BaseDatos, "Generar Pedido", "Se generó el folio de pedido " + Funciones.RellenaCadena(IDPedido.ToString(), "0", 10) + ", Sesión " + Sesion.ToString() + ", Cliente " + NoCliente + ", Folios SPI [" + Funciones.ObtenerFoliosSPI(RespuestaPedido.FoliosPedido.ToList()) + "], Unidades Solicitadas: " + ResumenAlternativas[1] + ", Unidades Reservadas: " + ResumenAlternativas[0] + ", Unidades Búsqueda: " + ResumenAlternativas[2], "Información", VersionApp);
+                App.CnxManager.LogSistemaInsert(BaseDatos, "Generar Pedido", "Se generó el folio de pedido " + Funciones.RellenaCadena(IDPedido.ToString(), "0", 10) + ", Sesión " + Sesion.ToString() + ", Cliente " + NoCliente + ", Folios SPI [" + Funciones.ObtenerFoliosSPI(RespuestaPedido.FoliosPedido) + "], Unidades Solicitadas: " + ResumenAlternativas[1] + ", Unidades Reservadas: " + ResumenAlternativas[0] + ", Unidades Búsqueda: " + ResumenAlternativas[2], "Información", VersionApp);
 
                 //Regresar ID del pedido
                 return IDPedido;

@@ -446,7 +446,7 @@ namespace PuntoVentaMovil
 
                     // When the supplier offers a search, it is cancelled right away. The search
                     // message itself stays in the list and is still shown.
-                    if (Res.Productos[0].MensajesAlternativa.Cast<MensajeAlternativaDto>().Where(msj => msj.TipoDeMensaje == Enumerados.TipoMensaje.Busqueda).Count() > 0)
+                    if (Res.Productos[0].MensajesAlternativa.Where(msj => msj.TipoDeMensaje == Enumerados.TipoMensaje.Busqueda).Count() > 0)
                     {
                         if (App.CnxPedido.PedidoCancelarBusqueda(BaseDatos, NoCliente, Sesion, ClaveSucursal, ClaveProducto, ClaveTalla, ProductoBas.Code, 0, VersionApp).EstatusProceso != EstatusProceso.Correcto)
                         {
